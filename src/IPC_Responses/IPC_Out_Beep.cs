@@ -1,0 +1,13 @@
+// OK
+namespace ModelSolver
+{
+  public class IPC_Out_Beep
+  {
+    private static string nl = "\r\n";
+
+    public static void Make()
+    {
+      string Message = "<beep/>" + nl;
+      IPC_OutBox.AddContent(Message);
+    }
+  }}

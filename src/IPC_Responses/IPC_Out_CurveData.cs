@@ -1,0 +1,17 @@
+using System;
+
+// OK
+namespace ModelSolver
+{
+  public class IPC_Out_CurveData
+  {
+    // OK
+    public static void Make(string Data)
+    {
+      string nl = Environment.NewLine;
+      string O = "<curvedata>" + nl;
+      string C = "</curvedata>" + nl;
+      IPC_OutBox.AddContent(O + Data + C);
+    }
+  }
+}

@@ -1,0 +1,14 @@
+namespace ModelSolver
+{
+  public class IPC_Out_ImplicitData
+  {
+    private static string nl = "\r\n";
+
+    public static void Make(string VarData)
+    {
+      string O = "<implicitdata>" + nl;
+      string C = "</implicitdata>" + nl;
+      IPC_OutBox.AddContent(O + VarData + C);
+    }
+  }
+}

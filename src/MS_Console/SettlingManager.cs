@@ -1,0 +1,102 @@
+using System;
+using System.Windows.Forms;
+
+namespace ModelSolver
+    {
+    public class SettlingManager
+        {
+        ////////////////////////////////
+        public static bool Solving = false;
+        static double StoredData = 0.0;
+        ////////////////////////////////
+        public static void Setup( double ParsedData )
+            {
+            Solving = true;
+            StoredData = ParsedData;
+            }
+        /////////////////////////////////////
+        public static void Solve()
+            {
+            if(!CommandLine.arg3.ToLower().Equals("true")){
+                    StatusBarManager.ShowText("Settling ... ");
+            }
+            else{
+                System.Console.WriteLine("Settling ... ");
+            }
+
+            Solving = false;
+            SolutionData SD = new SolutionData();
+            GoData GD = new GoData();
+            GD.DisplayInt = StoredData;
+            SolutionStep.InitializeDx( SD, GD );
+
+            SD.StopAt.Val = SD.X.Val + StoredData;
+            SD.DisplayInterval.Val = StoredData;
+            SD.SolutionInterval.Val = StoredData;
+            SD.NextSolution = SD.X.Val + StoredData;
+            SD.NextDisplay = SD.NextSolution;
+            SD.StopAt.Val = SD.NextSolution;
+    ///////////////
+
+            try
+                {
+                PageManager.TurnOff();
+
+                RunData RD = new RunData();
+                SolutionTimer.Start();
+                bool Done = false;
+                do
+                    {
+                    SolutionStep.Calc( SD, RD );
+
+                    if ( SD.X.Val >= SD.NextSolution )
+                        Done = true;
+                    }
+                while ( Done == false );
+
+                PageManager.TurnOn();
+
+                SolutionTimer.Stop( SD );
+                SettlingMetrics.Make( SD );
+                Var_Base.NewICs();
+                if(!CommandLine.arg3.ToLower().Equals("true")){
+                    StatusBarManager.AddText("Done");
+                }
+                else{
+                    System.Console.Write("Done");
+                }
+                IPC_Out_SettleDone.Report();
+                }
+
+            catch ( RunData RD )
+                {
+                if ( RD.Stop )
+                    {
+                    if(!CommandLine.arg3.ToLower().Equals("true")){
+                        StatusBarManager.AddText("Stopped");
+                    }
+                    else{
+                        System.Console.Write("Stopped");
+                    }
+                    IPC_Out_SettleStopped.Report();
+                    }
+
+                else
+                    {
+                    if(!CommandLine.arg3.ToLower().Equals("true")){
+                        StatusBarManager.AddText("Failed");
+                    }
+                    else{
+                        System.Console.Write("Failed");
+                    }
+                    IPC_Out_SettleFailed.Report();
+                    IPC_Out_RunReport.Make( RD );
+                    }
+                }
+
+            catch
+                {
+                }
+            }
+        }
+    }

@@ -1,0 +1,15 @@
+namespace ModelSolver
+{
+    public class S_Page
+    {
+        static public void Make()
+        {
+            STag T;
+
+            T = new STag("page", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ANYNUMBER,
+                new STag.CalloutDelegate(C_Page.AddMessage));
+
+            T = new STag("/page", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+        }
+    }
+}

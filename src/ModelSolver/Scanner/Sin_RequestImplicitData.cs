@@ -1,0 +1,15 @@
+namespace ModelSolver
+{
+    public class S_RequestImplicitData
+    {
+        static public void Make()
+        {
+            STag T;
+
+            T = new STag("requestimplicitdata", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ANYNUMBER,
+                new STag.CalloutDelegate(IPC_In_RequestImplicitData.Open));
+
+            T = new STag("/requestimplicitdata", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+        }
+    }
+}

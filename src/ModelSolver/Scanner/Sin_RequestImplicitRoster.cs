@@ -1,0 +1,13 @@
+namespace ModelSolver
+{
+    public class S_RequestImplicitRoster
+    {
+        static public void Make()
+        {
+            STag T;
+
+            T = new STag("requestimplicitroster/", STag.Types.EMPTYTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER,
+                new STag.CalloutDelegate(IPC_In_RequestImplicitRoster.Empty));
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace ModelSolver
+{
+    public class S_RequestIntegralData
+    {
+        static public void Make()
+        {
+            STag T;
+
+            T = new STag("requestintegraldata", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ANYNUMBER,
+                new STag.CalloutDelegate(IPC_In_RequestIntegralData.Open));
+
+            T = new STag("/requestintegraldata", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+        }
+    }
+}

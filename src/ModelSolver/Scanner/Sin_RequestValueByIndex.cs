@@ -1,0 +1,15 @@
+namespace ModelSolver
+{
+    public class S_RequestValueByIndex
+    {
+        static public void Make()
+        {
+            STag T;
+
+            T = new STag("requestvaluebyindex", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ANYNUMBER,
+                new STag.CalloutDelegate(IPC_In_RequestValueByIndex.Open));
+
+            T = new STag("/requestvaluebyindex", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace ModelSolver
+{
+    public class S_RequestVarData
+    {
+        static public void Make()
+        {
+            STag T;
+
+            T = new STag("requestvardata", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ANYNUMBER,
+                new STag.CalloutDelegate(IPC_In_RequestVarData.Open));
+
+            T = new STag("/requestvardata", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+        }
+    }
+}

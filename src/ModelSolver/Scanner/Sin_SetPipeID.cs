@@ -1,0 +1,15 @@
+namespace ModelSolver
+{
+    public class S_SetPipeID
+    {
+        static public void Make()
+        {
+            STag T;
+
+            T = new STag("setpipeid", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ANYNUMBER,
+                new STag.CalloutDelegate(IPC_In_SetPipeID.AddID));
+
+            T = new STag("/setpipeid", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace ModelSolver
+{
+    public class S_SettlingTime
+    {
+        static public void Make()
+        {
+            STag T;
+
+            T = new STag("settlingtime", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ZEROORONE,
+                new STag.CalloutDelegate(C_SettlingTime.AddSettlingTime));
+
+            T = new STag("/settlingtime", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using IPC;
+
+namespace ModelSolver
+{
+	public class WindowlessMain
+	{
+		public WindowlessMain()
+		{
+			INI_Manager.Load();
+			StartupManager.Start();
+			IPC_Pipe.Open();
+			IPC_Timer Dummy1 = new IPC_Timer();
+		}
+	}
+}

@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+
+namespace ModelSolver
+{
+  public class IO_Writer
+  {
+    // OK
+    public static void Write(string Filename, string Content)
+    {
+      try 
+      {
+        StreamWriter singleWriter = new StreamWriter(Filename);
+        singleWriter.Write(Content);
+        singleWriter.Close ();
+
+        // Using command line may suppress this to avoid
+        // interference with stdio or pipe.
+        if(CommandLine.arg3.ToLower().Equals("true") == false)
+        {
+          StatusBarManager.ShowText("Writing " + Filename + " ... Done");
+        }
+        else
+        {
+          Console.WriteLine("Writing " + Filename + " ... Done");
+        }
+      } 
+      catch 
+      {
+        if(CommandLine.arg3.ToLower().Equals("true") == false)
+        {
+          StatusBarManager.ShowText("Writing " + Filename + " ... Failed");
+        }
+        else
+        {
+          Console.WriteLine("Writing " + Filename + " ... Failed");
+        }
+      }
+    }
+
+    // OK
+    public static void Append(string Filename, string Content)
+    {
+      try 
+      {
+          StreamWriter singleWriter = new StreamWriter(Filename,true);
+          singleWriter.Write(Content);
+          singleWriter.Close ();
+
+        if(CommandLine.arg3.ToLower().Equals("true") == false)
+        {
+          StatusBarManager.ShowText("Appending " + Filename + " ... Done"); 
+        }
+        else
+        {
+          Console.WriteLine("Appending " + Filename + " ... Done");
+        }
+      } 
+      catch 
+      {
+        if(CommandLine.arg3.ToLower().Equals("true") == false)
+        {
+          StatusBarManager.ShowText("Appending " + Filename + " ... Failed"); 
+        }
+        else
+        {
+          Console.WriteLine("Appending" + Filename + "... Failed");
+        }
+      }
+    }
+  }}

@@ -1,0 +1,13 @@
+namespace ModelSolver
+{
+//=====================
+public class PFileData
+//=====================
+{
+public File File;
+public string FileContent;
+public int PosInFile;
+public int FileTagCount;
+public string PathName;
+} // end class
+}

@@ -1,0 +1,36 @@
+namespace ModelSolver
+{
+public class C_CheckMark
+	{
+	public static void Open(PData PD)
+		{
+		ControllerCache.AddOpen_nl( "checkmark" );
+		}
+
+	public static void AddRow(PData PD)
+		{
+		ControllerCache.AddElement( "row", PD.Content );
+		}
+	public static void AddCol(PData PD)
+		{
+		ControllerCache.AddElement( "col", PD.Content );
+		}
+	public static void AddName(PData PD)
+		{
+		ControllerCache.AddElement( "name", PD.Content );
+		}
+	public static void AddLabel(PData PD)
+		{
+		ControllerCache.AddElement( "label", PD.Content );
+		}
+	public static void AddLayout(PData PD)
+		{
+		ControllerCache.AddElement( "layout", PD.Content );
+		}
+
+	public static void Close(PData PD)
+		{
+		ControllerCache.AddClose( "checkmark" );
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+
+namespace ModelSolver
+{
+public class C_If
+	{
+	private static Work_If Work;
+
+	public static void Open(PData PD)
+		{
+		Work = new Work_If();
+		}
+
+	public static void AddTest(PData PD)
+		{
+		Work.AddMaths( MathParser.Parse(PD) );
+		Work.AddMath( PD.Math );
+		}
+
+	public static void AddTrue(PData PD)		{WorkStack.Push(PD, Work.Trues );}
+	public static void CloseTrue(PData PD)		{WorkStack.Pop(PD);}
+
+	public static void AddFalse(PData PD)		{WorkStack.Push(PD, Work.Falses );}
+	public static void CloseFalse(PData PD)		{WorkStack.Pop(PD);}
+
+	public static void Close(PData PD)
+		{
+		}
+	}
+}
