@@ -20,6 +20,7 @@ namespace ModelSolver
       string OpenArray = "<curveroster>" + nl;
       string CloseArray = "</curveroster>" + nl;
       IPC_OutBox.AddContent(OpenArray + Vars.ToString() + CloseArray);
+      Vars.Length = 0;
     }
   }
 }

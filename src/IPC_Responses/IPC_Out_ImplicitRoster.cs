@@ -21,6 +21,7 @@ namespace ModelSolver
       string OpenArray = "<implicitroster>" + nl;
       string CloseArray = "</implicitroster>" + nl;
       IPC_OutBox.AddContent(OpenArray + Vars.ToString() + CloseArray);
+      Vars.Length = 0;
     }
   }
 }

@@ -22,6 +22,7 @@ namespace ModelSolver
       string CloseArray = "</integralroster>" + nl;
 
       IPC_OutBox.AddContent(OpenArray + Vars.ToString() + CloseArray);
+      Vars.Length = 0;
     }
   }
 }

@@ -21,6 +21,7 @@ namespace ModelSolver
       string OpenArray = "<parmroster>" + nl;
       string CloseArray = "</parmroster>" + nl;
       IPC_OutBox.AddContent(OpenArray + Parms.ToString() + CloseArray);
+      Parms.Length = 0;
     }
   }
 }

@@ -18,7 +18,7 @@ public class INI_Manager
   public static void Load()
   {
     string InPath = MakeName();
-    if(File.Exists(InPath))
+    if(System.IO.File.Exists(InPath))
     {
       string INI = IO_Reader.Read(InPath);
       if(INI != null)

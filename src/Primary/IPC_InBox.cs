@@ -46,13 +46,13 @@ namespace ModelSolver
         return;
       }
 
-      if(!File.Exists(IPC_Pipe.In))
+      if(!System.IO.File.Exists(IPC_Pipe.In))
       {
         // Only look for messages to me.
         return;
       }
 
-      if(File.Exists(IPC_Pipe.Out))
+      if(System.IO.File.Exists(IPC_Pipe.Out))
       {
         // I should not send and receive messages
         // at the same time.
@@ -114,17 +114,17 @@ namespace ModelSolver
           {
             try
             {
-              File.Delete(IPC_Pipe.In);
+              System.IO.File.Delete(IPC_Pipe.In);
               TryYet = false;
             }
             catch(IOException)
             {
-              File.Delete(IPC_Pipe.In);
+              System.IO.File.Delete(IPC_Pipe.In);
               TryYet = false;
             }
             catch(UnauthorizedAccessException)
             {
-              File.Delete(IPC_Pipe.In);
+              System.IO.File.Delete(IPC_Pipe.In);
               TryYet = false;
             }
           }

@@ -61,7 +61,7 @@ namespace ModelSolver
 
       // I should not send and receive messages at
       // the same time.
-      if(File.Exists(IPC_Pipe.Out))
+      if(System.IO.File.Exists(IPC_Pipe.Out))
       {
         // Wait until the file is removed to send.
         return;

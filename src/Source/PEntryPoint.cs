@@ -14,6 +14,7 @@ public static void Call(string FileName)
 {
 
 try {
+try {
    Reset();
    PTimer.Start();
    PFileManager.StoreRootData(FileName);
@@ -43,6 +44,13 @@ try {
       StatusBarManager.ShowText("Parsing ... Done.");
    else Console.WriteLine("Parsing ... Done.");
 }
+// An expression error carries its report beside the PData being parsed.
+catch (PDataException PX) {
+   PData PD = PX.ExceptingPData;
+   PD.Subject = PX.Subject; PD.No = PX.No; PD.Error = PX.Error; PD.Comment = PX.Comment;
+   throw PD;
+   }
+}
 
 catch (PData Except) {
    IPC_Out_ParseOutcome.Failed();
@@ -53,6 +61,7 @@ catch (PData Except) {
    if (!CommandLine.arg3.ToLower().Equals("true"))
       StatusBarManager.ShowText("Parsing ... Failed.");
    else Console.WriteLine("Parsing ... Failed.");
+   if (!CommandLine.arg3.ToLower().Equals("true")) PParserReport.Show(Except);
    }
 }
 
@@ -99,6 +108,7 @@ static void Reset()
 //----------------------------------
 {
 PParserEngine.Reset();
+PToken.Reset();
 File.Reset();
 Var.Reset();
 PData.Reset();

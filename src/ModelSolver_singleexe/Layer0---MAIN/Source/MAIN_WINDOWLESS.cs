@@ -1,5 +1,3 @@
-using IPC;
-
 namespace ModelSolver
 {
 	public class WindowlessMain
@@ -10,6 +8,7 @@ namespace ModelSolver
 			StartupManager.Start();
 			IPC_Pipe.Open();
 			IPC_Timer Dummy1 = new IPC_Timer();
+			System.Windows.Forms.Application.Run();
 		}
 	}
 }

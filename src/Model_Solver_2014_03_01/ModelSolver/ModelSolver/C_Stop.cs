@@ -4,6 +4,7 @@ namespace ModelSolver
         {
         public static void Empty ( PData PD )
             {
+            Work_Stop Stop = new Work_Stop();
             }
         }//end class
     }//end namespace

@@ -50,11 +50,9 @@ namespace ModelSolver
                     {
                     MainWindow.AppendTitle ( Basic );
                     }
-
-
-                ControllerCache.AddClose ( "title" );
                 }
 
+            ControllerCache.AddClose ( "title" );
             }
 
 

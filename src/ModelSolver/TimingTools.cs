@@ -1,0 +1,14 @@
+using System;
+
+namespace ModelSolver
+{
+    /// <summary>
+    /// Reads the wall clock in seconds.
+    /// </summary>
+    public class TimingTools {
+        public static double GetSeconds()
+        {
+            return (double)(DateTime.UtcNow.Ticks) / 10000000.0;
+        }
+    }
+}
