@@ -21,7 +21,7 @@ Text = AppMain.AppName;
 M_TopLevel.Create();
 Menu = M_TopLevel.Instance;
 StatusBarManager.Create(this);
-FormClosed += new FormClosedEventHandler(OnClosed);
+FormClosing += new FormClosingEventHandler(OnClosing);
 
 INI_Manager.Load();
 StartPosition = FormStartPosition.Manual;
@@ -44,7 +44,7 @@ This.Text = AppMain.AppName + " - " + Title;
 }
 
 //----------------------------------------
-private void OnClosed(object Obj, FormClosedEventArgs EA)
+private void OnClosing(object Obj, FormClosingEventArgs EA)
 //----------------------------------------
 {
 // Keep the place of a normal window; a minimized or maximized one keeps its last.
