@@ -84,6 +84,59 @@ public class PipeTests
     }
 
     [Fact]
+    public void AMapRunsTheBlockAcrossXAndLeavesTheValuesAsFound()
+    {
+        using var S = new Solver(Solver.Model("""
+            <variables> <var> <name> X </name> <val> 5 </val> </var> <var> <name> Y </name> <val> -1 </val> </var> </variables>
+            <definitions>
+              <block> <name> Square </name> <def> <name> Y </name> <val> X * X </val> </def> </block>
+              <block> <name> Fail </name> <def> <name> Y </name> <val> 1 / ( X - 1 ) </val> </def> </block>
+            </definitions>
+            """, ""));
+        string Map = S.Ask("<requestmap><id>7</id><task>plot</task><block>M.Square</block><x>M.X</x><y>M.Y</y><min>0</min><max>2</max></requestmap>");
+        Assert.Equal("7", Solver.Element(Map, "id"));
+        Assert.Equal("plot", Solver.Element(Map, "task"));
+        var Points = System.Text.RegularExpressions.Regex.Matches(Map, "<point><x>(.*?)</x><y>(.*?)</y></point>");
+        Assert.Equal(51, Points.Count);
+        foreach (System.Text.RegularExpressions.Match P in Points)
+            Assert.Equal(System.Math.Pow(double.Parse(P.Groups[1].Value), 2), double.Parse(P.Groups[2].Value), 9);
+        Assert.Equal("2", Points[50].Groups[1].Value);
+        Assert.Equal(5.0, S.Value("M.X"));
+        Assert.Equal(-1.0, S.Value("M.Y"));
+        string Report = S.Ask("<requestmap><id>8</id><task>plot</task><block>M.Fail</block><x>M.X</x><y>M.Y</y><min>0</min><max>2</max></requestmap>");
+        Assert.Equal("22850", Solver.Element(Report, "errorno"));
+        Assert.DoesNotContain("<map>", Report);
+        Assert.Equal(5.0, S.Value("M.X"));
+    }
+
+    [Fact]
+    public void ValuesGroupAndFrame()
+    {
+        using var S = Solver.Example();
+        S.Ask("<restart/>");
+        string Index = Solver.Element(S.Ask("<getvariableindex>Tank.Inflow</getvariableindex>"), "variableindex");
+        S.Tell($"<addtovaluesgroupbyname>Tank.Volume</addtovaluesgroupbyname><addtovaluesgroupbyindex>{Index}</addtovaluesgroupbyindex>");
+        Assert.Equal("<val>10</val>\n<val>2</val>", Solver.Element(S.Ask("<requestvaluesgroup/>"), "valuesgroup").Replace("\r", ""));
+        string Roster = S.Ask("<requestvarroster/>");
+        var Frame = System.Text.RegularExpressions.Regex.Matches(S.Ask("<requestvaluesframe/>"), "<val>(.*?)</val>");
+        Assert.Equal(Solver.Count(Roster, "<var>"), Frame.Count);
+        // The controller sends the frame back with one value changed: the solver takes it in order.
+        var Back = new System.Text.StringBuilder("<sending_current_values>");
+        foreach (System.Text.RegularExpressions.Match V in Frame)
+            Back.Append("<val>" + (V.Groups[1].Value == "10" ? "12" : V.Groups[1].Value) + "</val>");
+        S.Tell(Back + "</sending_current_values>");
+        Assert.Equal(12.0, S.Value("Tank.Volume"));
+        // Sent values follow the chosen kind, and stop when asked.
+        string Sent = S.Ask("<sendvalues/><usevaluesgroup/><gofor><solutionint>2</solutionint><displayint>1</displayint></gofor>", "<solutiondone/>");
+        Assert.Equal(2, Solver.Count(Sent, "<valuesgroup>"));
+        Assert.Equal(0, Solver.Count(Sent, "<valuesframe>"));
+        Sent = S.Ask("<usevaluesframe/><gofor><solutionint>2</solutionint><displayint>1</displayint></gofor>", "<solutiondone/>");
+        Assert.Equal(2, Solver.Count(Sent, "<valuesframe>"));
+        Sent = S.Ask("<dontsendvalues/><gofor><solutionint>2</solutionint><displayint>1</displayint></gofor>", "<solutiondone/>");
+        Assert.DoesNotContain("<val>", Sent);
+    }
+
+    [Fact]
     public void RostersRepeatEveryNameWhenAskedTwice()
     {
         using var S = Solver.Example();
