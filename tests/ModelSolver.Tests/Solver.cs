@@ -17,11 +17,12 @@ sealed class Solver : IDisposable
     public readonly Process Program;
     public string Id;
     public readonly string First;   // the parse outcome, or a parser report
+    readonly string ModelPath;
 
     public Solver(string ModelText, int IdleSeconds = 60, string Arg1 = null)
     {
         Id = "t" + Process.GetCurrentProcess().Id + "x" + (++Started);
-        string ModelPath = Path.Combine(Path.GetTempPath(), "model" + Id + ".xml");
+        ModelPath = Path.Combine(Path.GetTempPath(), "model" + Id + ".xml");
         File.WriteAllText(ModelPath, ModelText);
         Arg1 = (Arg1 ?? "<root><model>MODEL</model><pipeid>PIPEID</pipeid></root>").Replace("MODEL", ModelPath).Replace("PIPEID", Id);
         var Info = new ProcessStartInfo("mono", $"\"{Path.Combine(Dir, "Model Solver.exe")}\" \"{Arg1}\" unused true {IdleSeconds}")
@@ -103,6 +104,7 @@ sealed class Solver : IDisposable
         Program.WaitForExit();
         File.Delete(In);
         File.Delete(Out);
+        File.Delete(ModelPath);
     }
 
     // A model of one structure M, with the dervs block M.Main unless Math says otherwise.
