@@ -10,17 +10,14 @@ namespace ModelSolver
 		}
 		public static void RequestData(int Index)
 		{
-			if (Index < 0 || Index >= Var_Base.Vars.Count)
-				IPC_Out_DocRequestFailed.Make();
-			else
-				RequestData((Var_Base)Var_Base.Vars[Index]);
+			Var_Base V = Find(Index);
+			if (V != null)
+				RequestData(V);
 		}
 		public static void RequestData(string Name)
 		{
-			Var_Base V = Var_Base.Get(Name);
-			if (V == null)
-				IPC_Out_DocRequestFailed.Make();
-			else
+			Var_Base V = Find(Name);
+			if (V != null)
 				RequestData(V);
 		}
 		public static void RequestData(Var_Base V)
@@ -38,25 +35,20 @@ namespace ModelSolver
 		}
 		public static void GetVariableIndex(string Name)
 		{
-			Var_Base V = Var_Base.Get(Name);
-			if (V == null)
-				IPC_Out_DocRequestFailed.Make();
-			else
+			Var_Base V = Find(Name);
+			if (V != null)
 				IPC_Out_VariableIndex.Make(V.Index);
 		}
 		public static void GetValueByIndex(int Index)
 		{
-			if (Index < 0 || Index >= Var_Base.Vars.Count)
-				IPC_Out_DocRequestFailed.Make();
-			else
-				IPC_Out_Value.Make(((Var_Base)Var_Base.Vars[Index]).Val);
+			Var_Base V = Find(Index);
+			if (V != null)
+				IPC_Out_Value.Make(V.Val);
 		}
 		public static void GetValueByName(string Name)
 		{
-			Var_Base V = Var_Base.Get(Name);
-			if (V == null)
-				IPC_Out_DocRequestFailed.Make();
-			else
+			Var_Base V = Find(Name);
+			if (V != null)
 				IPC_Out_Value.Make(V.Val);
 		}
 		public static void RequestParmRoster()
@@ -65,6 +57,21 @@ namespace ModelSolver
 				if (V is Var_Parm)
 					IPC_Out_ParmRoster.Make(V.Name);
 			IPC_Out_ParmRoster.Send();
+		}
+		// A variable that is not there is answered as a failed request.
+		static Var_Base Find(int Index)
+		{
+			if (Index >= 0 && Index < Var_Base.Vars.Count)
+				return (Var_Base)Var_Base.Vars[Index];
+			IPC_Out_DocRequestFailed.Make();
+			return null;
+		}
+		static Var_Base Find(string Name)
+		{
+			Var_Base V = Var_Base.Get(Name);
+			if (V == null)
+				IPC_Out_DocRequestFailed.Make();
+			return V;
 		}
 		public static void RestartModel()
 		{

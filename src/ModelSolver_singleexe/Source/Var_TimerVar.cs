@@ -1,3 +1,5 @@
+using System.Collections;
+
 namespace ModelSolver
 {
 	/// <summary>A timer: its value is the time it has left, and it runs down while its state is on.</summary>
@@ -27,10 +29,9 @@ namespace ModelSolver
 		}
 		public static void Advance(double Dx)
 		{
-			foreach (Var_Base V in Vars)
+			foreach (Var_TimerVar T in Timers())
 			{
-				Var_TimerVar T = V as Var_TimerVar;
-				if (T == null || !T.Running)
+				if (!T.Running)
 					continue;
 				T.Val = T.Val - Dx;
 				if (T.Val <= 0.0)
@@ -44,32 +45,25 @@ namespace ModelSolver
 		public static double GetMaxDx()
 		{
 			double MaxDx = Real.UndefinedVal;
-			foreach (Var_Base V in Vars)
+			foreach (Var_TimerVar T in Timers())
 			{
-				Var_TimerVar T = V as Var_TimerVar;
-				if (T != null && T.Running && (MaxDx == Real.UndefinedVal || T.Val < MaxDx))
+				if (T.Running && (MaxDx == Real.UndefinedVal || T.Val < MaxDx))
 					MaxDx = T.Val;
 			}
 			return MaxDx;
 		}
 		public static void Save()
 		{
-			foreach (Var_Base V in Vars)
+			foreach (Var_TimerVar T in Timers())
 			{
-				Var_TimerVar T = V as Var_TimerVar;
-				if (T == null)
-					continue;
 				T.SavedVal = T.Val;
 				T.SavedRunning = T.Running;
 			}
 		}
 		public static void Restore()
 		{
-			foreach (Var_Base V in Vars)
+			foreach (Var_TimerVar T in Timers())
 			{
-				Var_TimerVar T = V as Var_TimerVar;
-				if (T == null)
-					continue;
 				T.Val = T.SavedVal;
 				T.Running = T.SavedRunning;
 				T.RanOut = false;
@@ -77,12 +71,14 @@ namespace ModelSolver
 		}
 		public static void Wrapup()
 		{
+			foreach (Var_TimerVar T in Timers())
+				T.RanOut = false;
+		}
+		static IEnumerable Timers()
+		{
 			foreach (Var_Base V in Vars)
-			{
-				Var_TimerVar T = V as Var_TimerVar;
-				if (T != null)
-					T.RanOut = false;
-			}
+				if (V is Var_TimerVar)
+					yield return V;
 		}
 		public static Var_TimerVar Get(RunData RD)
 		{
