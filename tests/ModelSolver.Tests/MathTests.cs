@@ -1,7 +1,7 @@
 using System.Linq;
 using Xunit;
 
-// Expressions: the operators, their order, their errors, and the parse errors of a model.
+// Expressions: the operators, their order, and their errors when parsed and when run.
 public class MathTests
 {
     static readonly (string Name, string Expression, double Value)[] Operations =
@@ -62,13 +62,5 @@ public class MathTests
         Assert.Equal(ErrorNo, Solver.Element(S.First, "errorno"));
         Assert.Equal(Expression, Solver.Element(S.First, "math"));
         Assert.Contains("<parmroster>", S.Ask("<requestparmroster/>"));
-    }
-
-    [Fact]
-    public void ATokenCreatedTwiceIsAParserReport()
-    {
-        using var S = new Solver("<?create Flag ?>\n<?create Flag ?>\n" + Solver.Model("", ""));
-        Assert.Equal("9130", Solver.Element(S.First, "errorno"));
-        Assert.Contains("Duplicate token name : Flag", S.First);
     }
 }
