@@ -139,6 +139,7 @@ public class WindowTests
             Assert.Contains("Element : nosuchelement/", Texts);
             Assert.Equal("Parsing ... Failed.", StatusBarManager.Panel.Text);
         });
+        File.Delete(Bad);
     }
 
     [Fact]
