@@ -14,9 +14,7 @@ namespace ModelSolver
         ////////////////////////////////
         public static void AddIndex( int Index )
             {
-            if ( Index < 0 || Index >= Var_Base.Vars.Count )
-                IPC_Out_DocRequestFailed.Make();
-            else
+            if ( Var_Base_Messages.Find( Index ) != null )
                 Group.Add( Index );
             }
         ////////////////////////////////

@@ -59,7 +59,7 @@ namespace ModelSolver
 			IPC_Out_ParmRoster.Send();
 		}
 		// A variable that is not there is answered as a failed request.
-		static Var_Base Find(int Index)
+		public static Var_Base Find(int Index)
 		{
 			if (Index >= 0 && Index < Var_Base.Vars.Count)
 				return (Var_Base)Var_Base.Vars[Index];
