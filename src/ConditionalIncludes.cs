@@ -2,13 +2,16 @@ namespace ModelSolver
 {
     public class ConditionalIncludes
     {
+        static bool IsAlways = false;
+
         public static bool Always()
         {
-            return true;
+            return IsAlways;
         }
 
         public static void Set(bool Value)
         {
+            IsAlways = Value;
         }
     }
 }

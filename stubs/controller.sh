@@ -6,8 +6,9 @@
 #
 # DIR is the solver's own folder (where its pipe files are), ID its pipe id.
 # It prints and removes an answer already waiting in DIR/solverout<ID>. Given a
-# message, it writes "<solverin> MESSAGE </solverin>" whole into DIR/solverin<ID>
-# (a temporary file, then a rename), waits for a complete answer in
+# message, it waits until an earlier DIR/solverin<ID> has been taken (at most
+# CONTROLLER_TIMEOUT seconds), writes "<solverin> MESSAGE </solverin>" whole into
+# DIR/solverin<ID> (a temporary file, then a rename), waits for a complete answer in
 # DIR/solverout<ID> (at most CONTROLLER_TIMEOUT seconds, 5 by default: some
 # requests have no answer), prints it and removes it.
 set -u
@@ -26,6 +27,13 @@ take_answer() {
 
 take_answer
 [ $# -eq 0 ] && exit 0
+
+# As a controller does, wait until the previous request has been taken.
+deadline=$(( $(date +%s) + ${CONTROLLER_TIMEOUT:-5} ))
+while [ -f "$dir/solverin$id" ]; do
+  [ "$(date +%s)" -ge "$deadline" ] && { echo "solverin$id was not taken" >&2; exit 1; }
+  sleep 0.1
+done
 
 tmp="$dir/.solverin$id.tmp"
 printf '<solverin> %s </solverin>\n' "$*" > "$tmp"

@@ -97,6 +97,11 @@ namespace ModelSolver
             catch
                 {
                 }
+
+            finally
+                {
+                PageManager.TurnOn();
+                }
             }
         }
     }

@@ -12,6 +12,7 @@ namespace ModelSolver
     public static Stopwatch sW = new Stopwatch();
     private static Timer Poll;
     private static Timer Solver;
+    private static bool Solving = false;
 
     public IPC_Timer()
     {
@@ -55,8 +56,9 @@ namespace ModelSolver
       }
       IPC_OutBox.Send();
 
-      // Windowless, the program ends when the controller has been quiet too long.
-      if(AppMain.windowLess && sW.ElapsedMilliseconds > AppMain.timeoutLimitms)
+      // Windowless, the program ends when the controller has been quiet too long;
+      // a solve in progress is not quiet.
+      if(AppMain.windowLess && !Solving && sW.ElapsedMilliseconds > AppMain.timeoutLimitms)
       {
         Poll.Stop();
         AppMain.autoEvent.Set();
@@ -66,6 +68,7 @@ namespace ModelSolver
     private static void OnSolve(object Obj, EventArgs EA)
     {
       Solver.Stop();
+      Solving = true;
       if(Solution_GoFor.Solving)
       {
         Solution_GoFor.Solve();
@@ -78,6 +81,8 @@ namespace ModelSolver
       {
         SettlingManager.Solve();
       }
+      Solving = false;
+      sW.Restart();
       IPC_OutBox.Send();
     }
   }

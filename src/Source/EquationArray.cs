@@ -612,7 +612,7 @@ xCanChange + xIsReadOnly + xDervName + xDervValue + xTimesStiffest +
 
 IPC_Out_IntegralData.Make(RequestString);
 }
-public virtual string ExtraData() {
+public override string ExtraData() {
   return null;
 }
 
@@ -679,7 +679,7 @@ public void Update() {
   if (RateConst.Val == Real.InfiniteVal) {
     Val = Input.Val;
   } else {
-    E = System.Math.Exp(RateConst.Val * Eq_IntInterval.GetDx());
+    E = 1 - System.Math.Exp(-RateConst.Val * Eq_IntInterval.GetDx());
     Val = LastVal * (1 - E) + Input.Val * E;
   }
   Derv.Val = (Val - LastVal) / Eq_IntInterval.GetDx();

@@ -26,7 +26,7 @@ if (Index == MAXINDEX) {
 FileCount++;
 Index++;
 Stack[Index] = new PFileData();
-Stack[Index].File = PD.File;
+Stack[Index].File = new File(PD.File);
 Stack[Index].PathName = PD.PathName;
 Stack[Index].FileContent = PD.FileContent;
 Stack[Index].PosInFile = PD.PosInFile;

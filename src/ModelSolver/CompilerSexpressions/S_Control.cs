@@ -27,7 +27,8 @@ namespace ModelSolver
             S_InitialX.Make();
 
             // scramble
-            S_Scramble.Make();
+            new STag("scramble/", STag.Types.EMPTYTAG, STag.Processes.SKIPTEXT,
+                STag.Permits.ANYNUMBER, new STag.CalloutDelegate(C_Scramble.Empty));
 
             // settlingtime
             S_SettlingTime.Make();

@@ -59,7 +59,9 @@ namespace ModelSolver
 		public static void NewICs()
 		{
 			foreach (Var_Base V in Vars)
-				V.IC = V.Val;
+				if (!V.IsReadOnly)
+					V.IC = V.Val;
+			Var_TimerVar.NewICs();
 		}
 		public static void SetValue(string NameArg, double ValArg)
 		{

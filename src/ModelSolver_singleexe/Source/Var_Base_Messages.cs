@@ -77,6 +77,7 @@ namespace ModelSolver
 		{
 			foreach (Var_Base V in Var_Base.Vars)
 				V.Val = V.IC;
+			Var_TimerVar.RestartModel();
 		}
 	}
 }

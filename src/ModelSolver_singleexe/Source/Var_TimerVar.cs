@@ -1,5 +1,3 @@
-using System.Collections;
-
 namespace ModelSolver
 {
 	/// <summary>A timer: its value is the time it has left, and it runs down while its state is on.</summary>
@@ -9,6 +7,7 @@ namespace ModelSolver
 		bool RanOut;
 		double SavedVal;
 		bool SavedRunning;
+		bool InitialRunning;
 
 		public Var_TimerVar()
 		{
@@ -23,69 +22,90 @@ namespace ModelSolver
 		{
 			Running = (StateArg != Real.FalseVal);
 		}
+		/// <summary>The declared state, which is also the initial state.</summary>
+		public void AddState(double StateArg)
+		{
+			SetState(StateArg);
+			InitialRunning = Running;
+		}
 		public bool TimedOut()
 		{
 			return RanOut;
 		}
 		public static void Advance(double Dx)
 		{
-			foreach (Var_TimerVar T in Timers())
-			{
-				if (!T.Running)
-					continue;
-				T.Val = T.Val - Dx;
-				if (T.Val <= 0.0)
+			foreach (Var_Base V in Vars)
+				if (V is Var_TimerVar && ((Var_TimerVar)V).Running)
 				{
-					T.Val = 0.0;
-					T.Running = false;
-					T.RanOut = true;
+					Var_TimerVar T = (Var_TimerVar)V;
+					T.Val = T.Val - Dx;
+					if (T.Val <= 0.0)
+					{
+						T.Val = 0.0;
+						T.Running = false;
+						T.RanOut = true;
+					}
 				}
-			}
 		}
 		public static double GetMaxDx()
 		{
 			double MaxDx = Real.UndefinedVal;
-			foreach (Var_TimerVar T in Timers())
-			{
-				if (T.Running && (MaxDx == Real.UndefinedVal || T.Val < MaxDx))
-					MaxDx = T.Val;
-			}
+			foreach (Var_Base V in Vars)
+				if (V is Var_TimerVar && ((Var_TimerVar)V).Running && (MaxDx == Real.UndefinedVal || V.Val < MaxDx))
+					MaxDx = V.Val;
 			return MaxDx;
 		}
 		public static void Save()
 		{
-			foreach (Var_TimerVar T in Timers())
-			{
-				T.SavedVal = T.Val;
-				T.SavedRunning = T.Running;
-			}
+			foreach (Var_Base V in Vars)
+				if (V is Var_TimerVar)
+				{
+					Var_TimerVar T = (Var_TimerVar)V;
+					T.SavedVal = T.Val;
+					T.SavedRunning = T.Running;
+				}
 		}
 		public static void Restore()
 		{
-			foreach (Var_TimerVar T in Timers())
-			{
-				T.Val = T.SavedVal;
-				T.Running = T.SavedRunning;
-				T.RanOut = false;
-			}
+			foreach (Var_Base V in Vars)
+				if (V is Var_TimerVar)
+				{
+					Var_TimerVar T = (Var_TimerVar)V;
+					T.Val = T.SavedVal;
+					T.Running = T.SavedRunning;
+					T.RanOut = false;
+				}
 		}
 		public static void Wrapup()
 		{
-			foreach (Var_TimerVar T in Timers())
-				T.RanOut = false;
+			foreach (Var_Base V in Vars)
+				if (V is Var_TimerVar)
+					((Var_TimerVar)V).RanOut = false;
 		}
-		static IEnumerable Timers()
+		/// <summary>New initial conditions: the current state becomes the initial state.</summary>
+		public static void NewICs()
 		{
 			foreach (Var_Base V in Vars)
 				if (V is Var_TimerVar)
-					yield return V;
+					((Var_TimerVar)V).InitialRunning = ((Var_TimerVar)V).Running;
+		}
+		/// <summary>A restart: the initial state again (the value comes back with the others), not run out.</summary>
+		public static void RestartModel()
+		{
+			foreach (Var_Base V in Vars)
+				if (V is Var_TimerVar)
+				{
+					Var_TimerVar T = (Var_TimerVar)V;
+					T.Running = T.InitialRunning;
+					T.RanOut = false;
+				}
 		}
 		public static Var_TimerVar Get(RunData RD)
 		{
-			Var_TimerVar T = Var_Base.Get(RD.Variable) as Var_TimerVar;
-			if (T == null)
+			Var_Base V = Var_Base.Get(RD.Variable);
+			if (!(V is Var_TimerVar))
 				CantFindTimer(RD);
-			return T;
+			return (Var_TimerVar)V;
 		}
 		static void CantFindTimer(RunData RD)
 		{

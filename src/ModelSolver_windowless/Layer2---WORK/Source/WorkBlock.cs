@@ -18,6 +18,7 @@ namespace ModelSolver
 			Name = NameArg;}
 		public void Calc() {
 			
+			RunDataBlock.Stop = false;
 			try {
 				foreach(Work_Base Work in Works)
 					Work.Calc(RunDataBlock);}

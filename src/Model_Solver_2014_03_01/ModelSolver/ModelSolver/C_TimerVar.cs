@@ -28,7 +28,7 @@ namespace ModelSolver
 
         public static void AddState  ( PData PD )
             {
-            TV.SetState ( TimerVarTools.GetValue ( PD.Content ) );
+            TV.AddState ( TimerVarTools.GetValue ( PD.Content ) );
             }
 
 
