@@ -18,11 +18,23 @@ public class IncludeTests
             <?create Extra ?>
             <?if Extra b.xml ?>
             <?ifnot Missing c.xml ?>
+            <?if Missing nosuchfile.xml ?>
+            <?ifnot Extra nosuchfile.xml ?>
             </variables>
             """, ""));
         Assert.Contains("<parseoutcome><done/></parseoutcome>", S.First);
         Assert.Equal(3.0, S.Value("M.A") + S.Value("M.B") + S.Value("M.C"));
         Directory.Delete(Path.Combine(Path.GetTempPath(), Parts), true);
+    }
+
+    [Fact]
+    public void AReportAfterAnIncludeNamesTheFileOfTheElement()
+    {
+        string Part = Path.Combine(Path.GetTempPath(), "part" + System.Diagnostics.Process.GetCurrentProcess().Id + ".xml");
+        File.WriteAllText(Part, "<var> <name> A </name> </var>");
+        using var S = new Solver(Solver.Model($"<variables> <?include {Part} ?> <nosuchelement/> </variables>", ""));
+        Assert.StartsWith("model", Solver.Element(S.First, "filename"));
+        File.Delete(Part);
     }
 
     [Theory]

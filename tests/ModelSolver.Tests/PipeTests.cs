@@ -54,6 +54,8 @@ public class PipeTests
         Assert.Equal(20.0, Settled, 0);
         S.Ask("<restart/>");
         Assert.Equal(Settled, S.Value("Tank.Volume"), 9);
+        Assert.Equal(S.Value("System.InitialX"), S.Value("System.X"));
+        Assert.Equal(0.0, S.Value("System.Steps"));
     }
 
     [Fact]
@@ -185,6 +187,17 @@ public class PipeTests
         var S = new Solver(File.ReadAllText(Solver.FindUp("examples/tank.xml")), IdleSeconds: 2);
         Assert.True(S.Program.WaitForExit(8000));
         S.Dispose();
+    }
+
+    [Fact]
+    public void ASolveRunsPastTheIdleTimeoutThenTheProgramExits()
+    {
+        using var S = new Solver(File.ReadAllText(Solver.FindUp("examples/tank.xml")), IdleSeconds: 2);
+        S.Ask("<restart/>");
+        S.Tell("<gofor><solutionint>1000000000</solutionint><displayint>100000000</displayint></gofor>");
+        Thread.Sleep(4000);
+        Assert.Contains("<solutionstopped/>", S.Ask("<stopsolution/>", "<solutionstopped/>"));
+        Assert.True(S.Program.WaitForExit(10000));
     }
 
     [Fact]

@@ -56,6 +56,7 @@ public class SchemaTests
             </block>
           </definitions>
         </structure>
+        <control> <scramble/> </control>
         <display>
           <common> <tree>
             <branch> <name> B </name> <label> Branch </label> <parent> Root </parent> </branch>
@@ -85,6 +86,7 @@ public class SchemaTests
         Doc.LoadXml(Info);
         Assert.Equal("Every Element", Doc.SelectSingleNode("/controllerinfo/title/basic").InnerText.Trim());
         Assert.Equal("Navigator", Doc.SelectSingleNode("/controllerinfo/title/navigator").InnerText.Trim());
+        Assert.NotNull(Doc.SelectSingleNode("/controllerinfo/control/scramble"));
         Assert.Equal(3, Doc.SelectSingleNode("//tree").ChildNodes.Count);
         Assert.Equal(2, Doc.SelectNodes("//valuebar").Count);
         // The panel's name, the 21 controls above, a value bar and a group box.

@@ -44,6 +44,36 @@ public class StatementTests
         Assert.Contains("<page><message>Page one</message>", Said);
     }
 
+    // The derivatives block stops when P is 1 and fails when P is 2.
+    static readonly string Stopping = Solver.Model("""
+        <variables> <parm> <name> P </name> <val> 0 </val> </parm> <var> <name> R </name> </var> </variables>
+        <definitions> <block> <name> Main </name>
+          <page> Paged </page>
+          <if> <test> P EQ 1 </test> <true> <stop/> </true> </if>
+          <def> <name> R </name> <val> 1 / ( P - 2 ) </val> </def>
+        </block> </definitions>
+        """);
+
+    [Fact]
+    public void AStopEndsOnlyTheRunItFiresIn()
+    {
+        using var S = new Solver(Stopping);
+        S.Ask("<restart/>");
+        Assert.DoesNotContain("<runreport>", S.Ask("<setvalue><var>M.P</var><val>1</val></setvalue>", "<parameterchangefailed/>"));
+        string Report = S.Ask("<setvalue><var>M.P</var><val>2</val></setvalue>", "</runreport>");
+        Assert.Equal("22850", Solver.Element(Report, "errorno"));
+    }
+
+    [Fact]
+    public void PagesComeBackAfterAStoppedSettling()
+    {
+        using var S = new Solver(Stopping);
+        S.Ask("<restart/>");
+        S.Ask("<setvalue><var>M.P</var><val>1</val></setvalue>", "<parameterchangefailed/>");
+        S.Ask("<requestsettling>5</requestsettling>", "<settlestopped/>");
+        Assert.Contains("<page><message>Paged</message>", S.Ask("<setvalue><var>M.P</var><val>0</val></setvalue>", "<parameterchangedone/>"));
+    }
+
     [Fact]
     public void IntegralsLagAndImplicitEquationSolve()
     {
@@ -60,6 +90,8 @@ public class StatementTests
                 <inputname> In5 </inputname> <rateconstname> K5 </rateconstname> <dxmaxname> Big5 </dxmaxname> </stabledelay>
               <lag> <name> E6 </name> <outputname> Y6 </outputname> <initialval> 0 </initialval>
                 <inputname> In6 </inputname> <rateconstname> K6 </rateconstname> </lag>
+              <lag> <name> E8 </name> <outputname> Y8 </outputname> <initialval> 0 </initialval>
+                <inputname> In8 </inputname> <rateconstname> K8 </rateconstname> </lag>
               <impliciteq> <name> E7 </name> <startname> Root </startname> <initialval> 1 </initialval>
                 <endname> Guess </endname> <errorlim> 0.000001 </errorlim> </impliciteq>
             </equations>
@@ -70,7 +102,8 @@ public class StatementTests
               <def> <name> In </name> <val> 5 </val> </def> <def> <name> K </name> <val> 1 </val> </def>
               <def> <name> In5 </name> <val> 5 </val> </def> <def> <name> K5 </name> <val> 1 </val> </def>
               <def> <name> In6 </name> <val> 7 </val> </def> <def> <name> K6 </name> <val> Infinite </val> </def>
-              <calclag> Y6 </calclag>
+              <def> <name> In8 </name> <val> 7 </val> </def> <def> <name> K8 </name> <val> 1 </val> </def>
+              <calclag> Y6 </calclag> <calclag> Y8 </calclag>
               <implicitmath> <name> Root </name> <def> <name> Guess </name> <val> 2 / Root </val> </def> </implicitmath>
             </block> </definitions>
             """));
@@ -83,7 +116,10 @@ public class StatementTests
         Assert.Equal(5 * (1 - System.Math.Exp(-2)), S.Value("M.Y4"), 6);
         Assert.Equal(5 * (1 - System.Math.Exp(-2)), S.Value("M.Y5"), 6);
         Assert.Equal(7.0, S.Value("M.Y6"));
-        Assert.Equal(6, Solver.Count(S.Ask("<requestintegralroster/>"), "<integral>"));
+        Assert.Equal(7 * (1 - System.Math.Exp(-2)), S.Value("M.Y8"), 6);
+        // The variable data of an integral holds its extra lines, as its integral data does.
+        Assert.Contains("Rate Constant : M.K8", S.Ask("<requestvardatabyname>M.Y8</requestvardatabyname>"));
+        Assert.Equal(7, Solver.Count(S.Ask("<requestintegralroster/>"), "<integral>"));
         Assert.Equal("<implicit>M.Root</implicit>", Solver.Element(S.Ask("<requestimplicitroster/>"), "implicitroster"));
         Assert.Contains("End : M.Guess", S.Ask("<requestimplicitdata>0</requestimplicitdata>"));
         Assert.Contains("Name : M.Root", S.Ask("<requestimplicitdatabyname>M.Root</requestimplicitdatabyname>"));

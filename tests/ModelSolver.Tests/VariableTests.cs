@@ -67,14 +67,17 @@ public class VariableTests
     }
 
     [Fact]
-    public void ATimerRunsOutOnceAndFiresItsOnTimedOutBlock()
+    public void ATimerRunsOutOnceAndFiresItsOnTimedOutBlockAgainAfterARestart()
     {
         using var S = new Solver(Variables);
-        S.Ask("<restart/>");
-        S.Ask("<gofor><solutionint>5</solutionint><displayint>0.7</displayint></gofor>", "<solutiondone/>");
-        Assert.Equal(1.0, S.Value("M.Count"));
-        Assert.Equal(2.0, S.Value("M.Fired"), 12);
-        Assert.Equal(0.0, S.Value("M.T"));
+        for (int Run = 0; Run < 2; Run++)
+        {
+            S.Ask("<restart/>");
+            S.Ask("<gofor><solutionint>5</solutionint><displayint>0.7</displayint></gofor>", "<solutiondone/>");
+            Assert.Equal(1.0, S.Value("M.Count"));
+            Assert.Equal(2.0, S.Value("M.Fired"), 12);
+            Assert.Equal(0.0, S.Value("M.T"));
+        }
     }
 
     [Fact]
