@@ -54,8 +54,6 @@ namespace ModelSolver
                     }
                 while ( Done == false );
 
-                PageManager.TurnOn();
-
                 SolutionTimer.Stop( SD );
                 SettlingMetrics.Make( SD );
                 Var_Base.NewICs();
