@@ -258,6 +258,7 @@ namespace ModelSolver
         public static void Reset()
         {
             Count = 0;
+            Curves.Clear();
         }
 
         public static ArrayList GetCurves()

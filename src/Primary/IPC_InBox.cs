@@ -78,6 +78,7 @@ namespace ModelSolver
       catch(Exception Err)
       {
         Locked = false;
+        IPC_Timer.sW.Start();
 
         if(!ShowPipeErrors)
         {

@@ -50,7 +50,7 @@ namespace ModelSolver
     private static void OnPoll(object Obj, EventArgs EA)
     {
       IPC_InBox.Receive();
-      if(Solution_GoFor.Solving || Solution_GoTo.Solving || SettlingManager.Solving)
+      if(!Solving && (Solution_GoFor.Solving || Solution_GoTo.Solving || SettlingManager.Solving))
       {
         Solver.Start();
       }

@@ -347,6 +347,8 @@ void ValidateInputsMethod(Eq_IntData EI) {
 }
 public static void Reset() {
   Count = 0;
+  Implicits.Clear();
+  AllInputsValidated = false;
 }
 public static Eq_ImplicitEq Get(RunData RD) {
 
@@ -620,6 +622,7 @@ public static void Reset() {
   Count = 0;
   Ints.Clear();
   AllInputsValidated = false;
+  Eq_IntInterval.SystemDx = null;
 }
 }
 public class Eq_IntData : System.Exception {
@@ -689,6 +692,9 @@ public static void TurnOn() {
 }
 public static void TurnOff() {
   IsActive = false;
+}
+public static void Reset() {
+  Lags.Clear();
 }
 public override void ValidateInputs(Eq_IntData EI) {
   if (!IsDefined) {

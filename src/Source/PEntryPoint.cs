@@ -119,8 +119,10 @@ Var_WhiteNoise.Reset();
 Var_NormalDistribution.Reset();
 Eq_IntBase.Reset();
 Eq_ImplicitEq.Reset();
+Eq_Lag.Reset();
 Curve.Reset();
 WorkBlock.Reset();
+WorkEntryPoint.Reset();
 WorkStack.Reset();
 }
 

@@ -7,7 +7,7 @@ using ModelSolver;
 using Xunit;
 using File = System.IO.File;
 
-// The windowed program, in this process: the main window, its dialogs and its INI.
+// The program in this process: the main window, its dialogs and its INI, and a model parsed again.
 public class WindowTests
 {
     // Runs Body on a thread of its own, as the program's UI thread.
@@ -151,5 +151,65 @@ public class WindowTests
             Assert.Contains("Model Solver", Texts);
             Assert.Contains("General Message : Hello", Texts);
         });
+    }
+
+    static string Ask(string Message)
+    {
+        File.WriteAllText(IPC_Pipe.In, "<solverin> " + Message + " </solverin>");
+        IPC_InBox.Receive();
+        IPC_OutBox.Send();
+        string Answer = File.ReadAllText(IPC_Pipe.Out);
+        File.Delete(IPC_Pipe.Out);
+        return Answer;
+    }
+
+    [Fact]
+    public void AModelParsedAgainKeepsNothingOfTheModelBefore()
+    {
+        // Both models have the same names: a curve, a lag, an implicit equation, the dervs block.
+        string Model(int N) => Solver.Model($"""
+            <variables> <parm> <name> N </name> <val> {N} </val> </parm> </variables>
+            <equations>
+              <diffeq> <name> E1 </name> <integralname> Y1 </integralname> <initialval> 0 </initialval> <dervname> D1 </dervname> </diffeq>
+              <lag> <name> E8 </name> <outputname> Y8 </outputname> <initialval> 0 </initialval>
+                <inputname> In8 </inputname> <rateconstname> K8 </rateconstname> </lag>
+              <impliciteq> <name> E7 </name> <startname> Root </startname> <initialval> 1 </initialval>
+                <endname> Guess </endname> <errorlim> 0.000001 </errorlim> </impliciteq>
+            </equations>
+            <functions> <curve> <name> C </name>
+              <point> <x> 0 </x> <y> 0 </y> <slope> {N} </slope> </point> <point> <x> 1 </x> <y> {N} </y> <slope> {N} </slope> </point>
+            </curve> </functions>
+            <definitions> <block> <name> Main </name>
+              <def> <name> D1 </name> <val> C [ 1 ] </val> </def>
+              <def> <name> In8 </name> <val> N </val> </def> <def> <name> K8 </name> <val> 1 </val> </def>
+              <calclag> Y8 </calclag>
+              <implicitmath> <name> Root </name> <def> <name> Guess </name> <val> N / Root </val> </def> </implicitmath>
+            </block> </definitions>
+            """);
+        string ModelPath = Path.Combine(Path.GetTempPath(), "again_r.xml");
+        string Answers = "";
+        OnUiThread(() =>
+        {
+            CommandLine.HasArg1 = true;
+            CommandLine.arg3 = "true";
+            CommandLine.Arg1 = "<root><model>" + ModelPath + "</model><pipeid>r</pipeid></root>";
+            foreach (int N in new[] { 2, 3 })
+            {
+                File.WriteAllText(ModelPath, Model(N));
+                StartupManager.Start();
+                IPC_Pipe.In = Path.Combine(Path.GetTempPath(), "solverin_r");
+                IPC_Pipe.Out = Path.Combine(Path.GetTempPath(), "solverout_r");
+                // Each solves with a step of its own (a hundredth of the display interval).
+                Answers = Ask($"<restart/> <gofor><solutionint>2</solutionint><displayint>{N - 1}</displayint></gofor>");
+                Solution_GoFor.Solve();
+                Answers += Ask("<requestvaluebyname>M.Y1</requestvaluebyname> <requestvaluebyname>M.Y8</requestvaluebyname> <requestvaluebyname>M.Root</requestvaluebyname>");
+            }
+        });
+        File.Delete(ModelPath);
+        var Values = System.Text.RegularExpressions.Regex.Matches(Answers, "<value>(.*?)</value>").Cast<System.Text.RegularExpressions.Match>().Select(M => double.Parse(M.Groups[1].Value)).ToArray();
+        Assert.Contains("<parseoutcome><done/></parseoutcome>", Answers);
+        Assert.Equal(6.0, Values[0], 6);
+        Assert.Equal(3 * (1 - Math.Exp(-2)), Values[1], 6);
+        Assert.Equal(Math.Sqrt(3), Values[2], 4);
     }
 }

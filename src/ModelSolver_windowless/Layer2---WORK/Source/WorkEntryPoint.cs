@@ -53,6 +53,9 @@ namespace ModelSolver
 				RD.WorkingName = Wrapup;
 				WrapupBlock = WorkBlock.Get(RD);}
 			WrapupBlock.Calc();}
+		public static void Reset() {
+			Context = Parms = Dervs = Wrapup = null;
+			ContextBlock = ParmsBlock = DervsBlock = WrapupBlock = null;}
 		public static void CalcActionButton(RunData RD) {
 			WorkBlock WB = WorkBlock.Get(RD);
 			WB.Calc();}
