@@ -95,10 +95,7 @@ public class WindowTests
             IPC_Pipe.In = Path.Combine(Path.GetTempPath(), "solverin_a");
             IPC_Pipe.Out = Path.Combine(Path.GetTempPath(), "solverout_a");
             IPC_InBox.ClearArchive();
-            File.WriteAllText(IPC_Pipe.In, "<solverin> <requesttitle/> </solverin>");
-            IPC_InBox.Receive();
-            IPC_OutBox.Send();
-            File.Delete(IPC_Pipe.Out);
+            Ask("<requesttitle/>");
 
             var Advanced = new Advanced_Dialog();
             Advanced.Show();
