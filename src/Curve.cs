@@ -138,19 +138,19 @@ namespace ModelSolver
 
             // Fetch first guy.
             Pt = (Curve_Point) Points[0];
-            double PT = Pt.X;
+            double PrevX = Pt.X;
 
             // The check loop starts on the second guy.
             for (int i = 1; i <= Points.Count - 1; i++)
             {
                 Pt = (Curve_Point) Points[i];
-                if (Pt.X <= PT)
+                if (Pt.X <= PrevX)
                 {
                     BadXOrder(PD);
                 }
 
                 Pt = (Curve_Point) Points[i];
-                PT = Pt.X;
+                PrevX = Pt.X;
             }
         }
 

@@ -8,9 +8,9 @@ namespace ModelSolver
         public double C2;
         public double C3;
 
-        public double Calc(double X)
+        public double Calc(double XArg)
         {
-            return C0 + C1 * X + C2 * X * X + C3 * X * X * X;
+            return C0 + C1 * XArg + C2 * XArg * XArg + C3 * XArg * XArg * XArg;
         }
     }
 }

@@ -1063,12 +1063,12 @@ if (Implicit.Stack.IsBracketed()) {
   xBracketed = "Bracketed? No" + crlf;
 }
 
-string xErrorSlope = "Estimator : " + Real.GetImage(Implicit.Estimator) + crlf;
-string xLimitedErrorSlope
+string xEstimator = "Estimator : " + Real.GetImage(Implicit.Estimator) + crlf;
+string xEstimatorLimited
  = "Estimator (Limited) : " + Real.GetImage(Implicit.EstimatorLimited) + crlf + crlf;
 
 string xSteadyState = "Steady State Count : " + Implicit.Stack.SteadyStateCount.ToString() + crlf;
-string xColdState = "Cold Start Count : " + Implicit.Stack.ColdStartCount.ToString() + crlf;
+string xColdStart = "Cold Start Count : " + Implicit.Stack.ColdStartCount.ToString() + crlf;
 string xExtrapolation = "Extrapolation Count : " + Implicit.Stack.ExtrapolationCount.ToString() + crlf;
 string xFalsePosition = "False Position Count : " + Implicit.Stack.FalsePositionCount.ToString() + crlf;
 string xBisection = "Bisection Count : " + Implicit.Stack.BisectionCount.ToString() + crlf;
@@ -1099,8 +1099,8 @@ string RequestString = xName + xType + xValue + xIC + xDefIC +
   xSearchMinName + xSearchMinValue + xMinValue +
   xSearchMaxName + xSearchMaxValue + xMaxValue +
   xTotalTries + xTotalHits + xIterations +
-  xError + xBracketed + xErrSlp + xErrorSlope + xLimitedErrorSlope +
-  xSteadyState + xColdState + xExtrapolation + xFalsePosition +
+  xError + xBracketed + xErrSlp + xEstimator + xEstimatorLimited +
+  xSteadyState + xColdStart + xExtrapolation + xFalsePosition +
   xBisection + xHockey + xSecant + xIndex + 
   x0Start + x0End + x0Error +
   x1Start + x1End + x1Error +

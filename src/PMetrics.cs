@@ -19,16 +19,16 @@ public static string Get()
 //-----------
 {
 string Msg = "";
-string Path = Environment.NewLine;
-Msg += "Parsing Time : " + PTimer.ElapsedTime.ToString("f2") + Path + Path;
-Msg += "Tags : " + PParserEngine.TagCount.ToString() + Path;
-Msg += "Structures : " + C_Structure.Count.ToString() + Path;
-Msg += "Variables : " + Var_Base.Count.ToString() + Path;
-Msg += "Integrals : " + Eq_IntBase.Count.ToString() + Path;
-Msg += "Implicits : " + Eq_ImplicitEq.Count.ToString() + Path;
-Msg += "Curves : " + Curve.Count.ToString() + Path;
-Msg += "Blocks : " + WorkBlock.Count.ToString() + Path + Path;
-Msg += "Panels : " + C_Panel.Count.ToString() + Path;
+string nl = Environment.NewLine;
+Msg += "Parsing Time : " + PTimer.ElapsedTime.ToString("f2") + nl + nl;
+Msg += "Tags : " + PParserEngine.TagCount.ToString() + nl;
+Msg += "Structures : " + C_Structure.Count.ToString() + nl;
+Msg += "Variables : " + Var_Base.Count.ToString() + nl;
+Msg += "Integrals : " + Eq_IntBase.Count.ToString() + nl;
+Msg += "Implicits : " + Eq_ImplicitEq.Count.ToString() + nl;
+Msg += "Curves : " + Curve.Count.ToString() + nl;
+Msg += "Blocks : " + WorkBlock.Count.ToString() + nl + nl;
+Msg += "Panels : " + C_Panel.Count.ToString() + nl;
 return Msg;
 }
 } // end class

@@ -7,7 +7,7 @@ namespace ModelSolver
             STag T;
 
             T = new STag("page", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ANYNUMBER,
-                new STag.CalloutDelegate(C_Page.AddMessage));
+                new STag.CalloutDelegate(C_Page.AddPage));
 
             T = new STag("/page", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
         }

@@ -7,12 +7,12 @@ namespace ModelSolver
         {
         ////////////////////////////////
         public static bool Solving = false;
-        static double StoredData = 0.0;
+        static double SettlingTime = 0.0;
         ////////////////////////////////
-        public static void Setup( double ParsedData )
+        public static void Setup( double Secs )
             {
             Solving = true;
-            StoredData = ParsedData;
+            SettlingTime = Secs;
             }
         /////////////////////////////////////
         public static void Solve()
@@ -27,13 +27,13 @@ namespace ModelSolver
             Solving = false;
             SolutionData SD = new SolutionData();
             GoData GD = new GoData();
-            GD.DisplayInt = StoredData;
+            GD.DisplayInt = SettlingTime;
             SolutionStep.InitializeDx( SD, GD );
 
-            SD.StopAt.Val = SD.X.Val + StoredData;
-            SD.DisplayInterval.Val = StoredData;
-            SD.SolutionInterval.Val = StoredData;
-            SD.NextSolution = SD.X.Val + StoredData;
+            SD.StopAt.Val = SD.X.Val + SettlingTime;
+            SD.DisplayInterval.Val = SettlingTime;
+            SD.SolutionInterval.Val = SettlingTime;
+            SD.NextSolution = SD.X.Val + SettlingTime;
             SD.NextDisplay = SD.NextSolution;
             SD.StopAt.Val = SD.NextSolution;
     ///////////////

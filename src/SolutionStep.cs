@@ -33,7 +33,7 @@ namespace ModelSolver
         /// <param name="RD"></param>
         public static void Calc(SolutionData SD, RunData RD)
         {
-            bool QRetry = true;    //flag indicating a first iteration 
+            bool FirstTry = true;    //flag indicating a first iteration 
             SD.Done = false;
             double InitialX = SD.X.Val;  //save current time
 
@@ -59,11 +59,11 @@ namespace ModelSolver
                 SD.Tries.Val++;   //keep track of number of iterations
 
                 //save initial values for integration
-                if (QRetry) {
+                if (FirstTry) {
                     Eq_IntBase.SaveInitVals();
                     Eq_ImplicitEq.SaveInitVals(); 
                     Var_TimerVar.Save();
-                    QRetry = false;
+                    FirstTry = false;
                 }
                     //restore initial values of integrals
                 else {

@@ -37,10 +37,10 @@ namespace ModelSolver
 		/// <summary>Add extra data to help user understand status of this variable.</summary>
 		public override string ExtraData() {
 			
-			string Helper = "\r\n";
-			string _ExtraData = Helper + "Lower Limit : " + Real.GetImage(LowerLimit) + Helper;
-			_ExtraData = _ExtraData + "Upper Limit : " + Real.GetImage(UpperLimit)  + Helper;
-			return _ExtraData; }
+			string nl = "\r\n";
+			string s = nl + "Lower Limit : " + Real.GetImage(LowerLimit) + nl;
+			s = s + "Upper Limit : " + Real.GetImage(UpperLimit)  + nl;
+			return s; }
 		
   }
 }

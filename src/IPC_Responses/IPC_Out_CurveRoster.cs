@@ -6,21 +6,21 @@ namespace ModelSolver
   public class IPC_Out_CurveRoster
   {
     private static string nl = "\r\n";
-    private static StringBuilder Vars = new StringBuilder(10000);
-    private static string OpenVar = "<curve>";
-    private static string CloseVar = "</curve>" + nl;
+    private static StringBuilder Curves = new StringBuilder(10000);
+    private static string OpenCurve = "<curve>";
+    private static string CloseCurve = "</curve>" + nl;
 
-    public static void Make(string VarArg)
+    public static void Make(string CurveArg)
     {
-      Vars.Append(OpenVar + VarArg + CloseVar);
+      Curves.Append(OpenCurve + CurveArg + CloseCurve);
     }
 
     public static void Send()
     {
       string OpenArray = "<curveroster>" + nl;
       string CloseArray = "</curveroster>" + nl;
-      IPC_OutBox.AddContent(OpenArray + Vars.ToString() + CloseArray);
-      Vars.Length = 0;
+      IPC_OutBox.AddContent(OpenArray + Curves.ToString() + CloseArray);
+      Curves.Length = 0;
     }
   }
 }

@@ -4,11 +4,11 @@ namespace ModelSolver
   {
     private static string nl = "\r\n";
 
-    public static void Make(string VarData)
+    public static void Make(string ImplicitData)
     {
       string O = "<implicitdata>" + nl;
       string C = "</implicitdata>" + nl;
-      IPC_OutBox.AddContent(O + VarData + C);
+      IPC_OutBox.AddContent(O + ImplicitData + C);
     }
   }
 }

@@ -6,22 +6,22 @@ namespace ModelSolver
   public class IPC_Out_ImplicitRoster
   {
     private static string nl = "\r\n";
-    private static StringBuilder Vars = new StringBuilder(10000);
-    private static string OpenVar = "<implicit>";
-    private static string CloseVar = "</implicit>" + nl;
+    private static StringBuilder Implicits = new StringBuilder(10000);
+    private static string OpenImplicit = "<implicit>";
+    private static string CloseImplicit = "</implicit>" + nl;
 
     // OK
-    public static void Make(string VarArg)
+    public static void Make(string ImplicitArg)
     {
-      Vars.Append(OpenVar + VarArg + CloseVar);
+      Implicits.Append(OpenImplicit + ImplicitArg + CloseImplicit);
     }
 
     public static void Send()
     {
       string OpenArray = "<implicitroster>" + nl;
       string CloseArray = "</implicitroster>" + nl;
-      IPC_OutBox.AddContent(OpenArray + Vars.ToString() + CloseArray);
-      Vars.Length = 0;
+      IPC_OutBox.AddContent(OpenArray + Implicits.ToString() + CloseArray);
+      Implicits.Length = 0;
     }
   }
 }

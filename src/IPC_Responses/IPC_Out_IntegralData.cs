@@ -4,11 +4,11 @@ namespace ModelSolver
   {
     private static string nl = "\r\n";
 
-    public static void Make(string VarData)
+    public static void Make(string IntegralData)
     {
       string O = "<integraldata>" + nl;
       string C = "</integraldata>" + nl;
-      IPC_OutBox.AddContent(O + VarData + C);
+      IPC_OutBox.AddContent(O + IntegralData + C);
     }
   }
 }

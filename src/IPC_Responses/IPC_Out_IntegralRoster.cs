@@ -6,14 +6,14 @@ namespace ModelSolver
   public class IPC_Out_IntegralRoster
   {
     private static string nl = "\r\n";
-    private static StringBuilder Vars = new StringBuilder(10000);
-    private static string OpenVar = "<integral>";
-    private static string CloseVar = "</integral>" + nl;
+    private static StringBuilder Integrals = new StringBuilder(10000);
+    private static string OpenIntegral = "<integral>";
+    private static string CloseIntegral = "</integral>" + nl;
 
     // OK
-    public static void Make(string VarArg)
+    public static void Make(string IntegralArg)
     {
-      Vars.Append(OpenVar + VarArg + CloseVar);
+      Integrals.Append(OpenIntegral + IntegralArg + CloseIntegral);
     }
 
     public static void Send()
@@ -21,8 +21,8 @@ namespace ModelSolver
       string OpenArray = "<integralroster>" + nl;
       string CloseArray = "</integralroster>" + nl;
 
-      IPC_OutBox.AddContent(OpenArray + Vars.ToString() + CloseArray);
-      Vars.Length = 0;
+      IPC_OutBox.AddContent(OpenArray + Integrals.ToString() + CloseArray);
+      Integrals.Length = 0;
     }
   }
 }
