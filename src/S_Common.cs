@@ -1,12 +1,12 @@
 namespace ModelSolver
 {
     /// <summary>
-    ///	The "scl" description of the common panel semantics.
+    ///	The XML description of the common panel semantics.
     /// </summary>
     public class S_Common
     {
         /// <summary>
-        /// Scl file description of the common panel semantics.
+        /// XML file description of the common panel semantics.
         /// </summary>
         public static void Make()
         {

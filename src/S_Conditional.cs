@@ -1,12 +1,12 @@
 namespace ModelSolver
 {
     /// <summary>
-    ///	The "scl" description of the conditional semantics.
+    ///	The XML description of the conditional semantics.
     /// </summary>
     public class S_Conditional
     {
         /// <summary>
-        /// Scl file description of the conditional semantics.
+        /// XML file description of the conditional semantics.
         /// </summary>
         public static void Make()
         {

@@ -1,12 +1,12 @@
 namespace ModelSolver
 {
     /// <summary>
-    ///	The "scl" description of the constant semantics.
+    ///	The XML description of the constant semantics.
     /// </summary>
     public class S_Constant
     {
         /// <summary>
-        /// Scl file description of the constant semantics.
+        /// XML file description of the constant semantics.
         /// </summary>
         public static void Make()
         {

@@ -1,12 +1,12 @@
 namespace ModelSolver
 {
     /// <summary>
-    ///	The "scl" description of the control panel semantics.
+    ///	The XML description of the control panel semantics.
     /// </summary>
     public class S_Control
     {
         /// <summary>
-        /// Scl file description of the control panel semantics.
+        /// XML file description of the control panel semantics.
         /// </summary>
         public static void Make()
         {

@@ -1,12 +1,12 @@
 namespace ModelSolver
 {
     /// <summary>
-    /// The "scl" description of the copy semantics.
+    /// The XML description of the copy semantics.
     /// </summary>
     public class S_Copy
     {
         /// <summary>
-        /// Scl file description of the copy semantics.
+        /// XML file description of the copy semantics.
         /// </summary>
         public static void Make()
         {

@@ -1,12 +1,12 @@
 namespace ModelSolver
 {
     /// <summary>
-    ///	The "scl" description of the curve semantics.
+    ///	The XML description of the curve semantics.
     /// </summary>
     public class S_Curve
     {
         /// <summary>
-        /// Scl file description of the curve semantics.
+        /// XML file description of the curve semantics.
         /// </summary>
         public static void Make()
         {

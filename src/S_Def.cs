@@ -1,12 +1,12 @@
 namespace ModelSolver
 {
     /// <summary>
-    ///	The "scl" description of the def semantics.
+    ///	The XML description of the def semantics.
     /// </summary>
     public class S_Def
     {
         /// <summary>
-        /// Scl file description of the def semantics.
+        /// XML file description of the def semantics.
         /// </summary>
         public static void Make()
         {

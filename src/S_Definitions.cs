@@ -1,12 +1,12 @@
 namespace ModelSolver
 {
     /// <summary>
-    ///	The "scl" description of the constant definitions semantics.
+    ///	The XML description of the constant definitions semantics.
     /// </summary>
     public class S_Definitions
     {
         /// <summary>
-        /// Scl file description of the constant definitions semantics.
+        /// XML file description of the constant definitions semantics.
         /// </summary>
         public static void Make()
         {

@@ -1,12 +1,12 @@
 namespace ModelSolver
 {
     /// <summary>
-    ///	The "scl" description of the delay semantics.
+    ///	The XML description of the delay semantics.
     /// </summary>
     public class S_Delay
     {
         /// <summary>
-        /// Scl file description of the delay semantics.
+        /// XML file description of the delay semantics.
         /// </summary>
         public static void Make()					
         {

@@ -1,12 +1,12 @@
 namespace ModelSolver
 {
     /// <summary>
-    ///	The "scl" description of the diffeq semantics.
+    ///	The XML description of the diffeq semantics.
     /// </summary>
     public class S_DiffEq
     {
         /// <summary>
-        /// Scl file description of the diffeq semantics.
+        /// XML file description of the diffeq semantics.
         /// </summary>
         public static void Make()
         {

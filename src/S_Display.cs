@@ -1,12 +1,12 @@
 namespace ModelSolver
 {
     /// <summary>
-    ///	The "scl" description of the display semantics.
+    ///	The XML description of the display semantics.
     /// </summary>
     public class S_Display
     {
         /// <summary>
-        /// Scl file description of the display semantics.
+        /// XML file description of the display semantics.
         /// </summary>
         public static void Make()
         {

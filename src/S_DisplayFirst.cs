@@ -1,12 +1,12 @@
 namespace ModelSolver
 {
     /// <summary>
-    ///	The "scl" description of the displayfirst semantics.
+    ///	The XML description of the displayfirst semantics.
     /// </summary>
     public class S_DisplayFirst
     {
         /// <summary>
-        /// Scl file description of the displayfirst semantics.
+        /// XML file description of the displayfirst semantics.
         /// </summary>
         public static void Make()
         {

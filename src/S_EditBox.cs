@@ -1,12 +1,12 @@
 namespace ModelSolver
 {
     /// <summary>
-    ///	The "scl" description of the editbox semantics.
+    ///	The XML description of the editbox semantics.
     /// </summary>
     public class S_EditBox
     {
         /// <summary>
-        /// Scl file description of the editbox semantics.
+        /// XML file description of the editbox semantics.
         /// </summary>
         public static void Make()
         {

@@ -1,12 +1,12 @@
 namespace ModelSolver
 {
     /// <summary>
-    ///	The "scl" description of the equations semantics.
+    ///	The XML description of the equations semantics.
     /// </summary>
     public class S_Equations
     {
         /// <summary>
-        /// Scl file description of the equations semantics.
+        /// XML file description of the equations semantics.
         /// </summary>
         public static void Make()
         {

@@ -1,12 +1,12 @@
 namespace ModelSolver
 {
     /// <summary>
-    ///	The "scl" description of the gofor semantics.
+    ///	The XML description of the gofor semantics.
     /// </summary>
     public class S_GoFor
     {
         /// <summary>
-        /// Scl file description of the gofor semantics.
+        /// XML file description of the gofor semantics.
         /// </summary>
         public static void Make()
         {

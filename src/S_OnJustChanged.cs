@@ -4,21 +4,19 @@ namespace ModelSolver
     {
         static public void Make()
         {
-            STag T;
-
-            T = new STag("onjustchanged", STag.Types.OPENTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER,
+            new STag("onjustchanged", STag.Types.OPENTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER,
                 new STag.CalloutDelegate(C_OnJustChanged.Open));
 
-            T = new STag("name", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
+            new STag("name", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
                 new STag.CalloutDelegate(C_OnJustChanged.AddName));
 
-            T = new STag("/name", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+            new STag("/name", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
 
             S_If.Make();
             S_TestCase.Make();
             S_BasicMathPlusAndIf.Make();
 
-            T = new STag("/onjustchanged", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,
+            new STag("/onjustchanged", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,
                 new STag.CalloutDelegate(C_OnJustChanged.Close));
         }
     }

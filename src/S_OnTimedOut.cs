@@ -4,21 +4,19 @@ namespace ModelSolver
     {
         static public void Make()
         {
-            STag T;
-
-            T = new STag("ontimedout", STag.Types.OPENTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER,
+            new STag("ontimedout", STag.Types.OPENTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER,
                 new STag.CalloutDelegate(C_OnTimedOut.Open));
 
-            T = new STag("name", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
+            new STag("name", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
                 new STag.CalloutDelegate(C_OnTimedOut.AddName));
 
-            T = new STag("/name", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+            new STag("/name", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
 
             S_If.Make();
             S_TestCase.Make();
             S_BasicMathPlusAndIf.Make();
 
-            T = new STag("/ontimedout", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,
+            new STag("/ontimedout", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,
                 new STag.CalloutDelegate(C_OnTimedOut.Close));
         }
     }

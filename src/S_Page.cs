@@ -4,12 +4,10 @@ namespace ModelSolver
     {
         static public void Make()
         {
-            STag T;
-
-            T = new STag("page", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ANYNUMBER,
+            new STag("page", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ANYNUMBER,
                 new STag.CalloutDelegate(C_Page.AddPage));
 
-            T = new STag("/page", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+            new STag("/page", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
         }
     }
 }

@@ -14,45 +14,43 @@ namespace ModelSolver
                 //  <layout></layout> Optional.
                 //</radiobuttons>                
 
-                STag T;
-
-                T = new STag("radiobuttons", STag.Types.OPENTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER,
+                new STag("radiobuttons", STag.Types.OPENTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER,
                     new STag.CalloutDelegate(C_RadioButtons.Open));
 
-                T = new STag("row", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
+                new STag("row", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
                     new STag.CalloutDelegate(C_RadioButtons.AddRow));
 
-                T = new STag("/row", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+                new STag("/row", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
 
-                T = new STag("col", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
+                new STag("col", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
                     new STag.CalloutDelegate(C_RadioButtons.AddCol));
 
-                T = new STag("/col", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+                new STag("/col", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
 
-                T = new STag("name", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
+                new STag("name", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
                     new STag.CalloutDelegate(C_RadioButtons.AddName));
 
-                T = new STag("/name", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+                new STag("/name", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
 
-                T = new STag("listname", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
+                new STag("listname", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
                     new STag.CalloutDelegate(C_RadioButtons.AddListName));
 
-                T = new STag("/listname", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+                new STag("/listname", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
 
-                T = new STag("label", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ZEROORONE,
+                new STag("label", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ZEROORONE,
                     new STag.CalloutDelegate(C_RadioButtons.AddLabel));
 
-                T = new STag("/label", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+                new STag("/label", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
 
-                T = new STag("nolabel/", STag.Types.EMPTYTAG, STag.Processes.SKIPTEXT, STag.Permits.ZEROORONE,
+                new STag("nolabel/", STag.Types.EMPTYTAG, STag.Processes.SKIPTEXT, STag.Permits.ZEROORONE,
                     new STag.CalloutDelegate(C_RadioButtons.AddNoLabel));
 
-                T = new STag("layout", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ZEROORONE,
+                new STag("layout", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ZEROORONE,
                     new STag.CalloutDelegate(C_RadioButtons.AddLayout));
 
-                T = new STag("/layout", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+                new STag("/layout", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
 
-                T = new STag("/radiobuttons", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,
+                new STag("/radiobuttons", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,
                     new STag.CalloutDelegate(C_RadioButtons.Close));
             }
     }

@@ -4,12 +4,10 @@ namespace ModelSolver
     {
         static public void Make()
         {
-            STag T;
-
-            T = new STag("requestimplicitdata", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ANYNUMBER,
+            new STag("requestimplicitdata", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ANYNUMBER,
                 new STag.CalloutDelegate(IPC_In_RequestImplicitData.Open));
 
-            T = new STag("/requestimplicitdata", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+            new STag("/requestimplicitdata", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
         }
     }
 }

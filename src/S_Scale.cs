@@ -10,27 +10,25 @@ namespace ModelSolver
 
         static public void Make()
         {
-            STag T;
-
-            T = new STag("scale", STag.Types.OPENTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER,
+            new STag("scale", STag.Types.OPENTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER,
                 new STag.CalloutDelegate(C_Scale.Open));
 
-            T = new STag("min", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
+            new STag("min", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
                 new STag.CalloutDelegate(C_Scale.AddMin));
 
-            T = new STag("/min", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+            new STag("/min", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
 
-            T = new STag("max", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
+            new STag("max", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ONEONLY,
                 new STag.CalloutDelegate(C_Scale.AddMax));
 
-            T = new STag("/max", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+            new STag("/max", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
 
-            T = new STag("inc", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ZEROORONE,
+            new STag("inc", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ZEROORONE,
                 new STag.CalloutDelegate(C_Scale.AddInc));
 
-            T = new STag("/inc", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+            new STag("/inc", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
 
-            T = new STag("/scale", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,
+            new STag("/scale", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,
                 new STag.CalloutDelegate(C_Scale.Close));
         }
     }

@@ -4,12 +4,10 @@ namespace ModelSolver
     {
         static public void Make()
         {
-            STag T;
-
-            T = new STag("settlingtime", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ZEROORONE,
+            new STag("settlingtime", STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ZEROORONE,
                 new STag.CalloutDelegate(C_SettlingTime.AddSettlingTime));
 
-            T = new STag("/settlingtime", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+            new STag("/settlingtime", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
         }
     }
 }
