@@ -83,8 +83,7 @@ namespace ModelSolver
         {
             try
             {
-                int Num = Convert.ToInt32(NewInterval.Text);
-                IPC_Timer.SetInterval(Num);
+                IPC_Timer.SetInterval(Convert.ToInt32(NewInterval.Text));
                 RefreshInterval();
             }
             catch

@@ -37,7 +37,7 @@ namespace ModelSolver
             else
             {
                 Console.WriteLine("USING MAIN!!!!");
-                MainWindow Main = new MainWindow();
+                new MainWindow();
                 Application.Run();
             }
            

@@ -23,8 +23,7 @@ public class C_BackwardEuler
 		}
 	public static void AddInitialVal(PData PD)
 		{
-		double x = CTools.GetNumber( PD );
-		BE.AddVal( x );
+		BE.AddVal( CTools.GetNumber( PD ) );
 		}
 	public static void AddF1Name(PData PD)
 		{
@@ -47,8 +46,7 @@ public class C_BackwardEuler
 		}
 	public static void AddErrorLim(PData PD)
 		{
-		double x = CTools.GetNumber( PD );
-		BE.AddErrorLim( x );
+		BE.AddErrorLim( CTools.GetNumber( PD ) );
 		}
 
 	public static void Close(PData PD)

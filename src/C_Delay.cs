@@ -23,8 +23,7 @@ public class C_Delay
 		}
 	public static void AddInitialVal(PData PD)
 		{
-		double x = CTools.GetNumber( PD );
-		DL.AddVal( x );
+		DL.AddVal( CTools.GetNumber( PD ) );
 		}
 	public static void AddInputName(PData PD)
 		{
@@ -47,8 +46,7 @@ public class C_Delay
 		}
 	public static void AddErrorLim(PData PD)
 		{
-		double x = CTools.GetNumber( PD );
-		DL.AddErrorLim( x );
+		DL.AddErrorLim( CTools.GetNumber( PD ) );
 		}
 
 	public static void Close(PData PD)

@@ -18,8 +18,7 @@ public class C_DiffEq
 		}
 	public static void AddInitialVal(PData PD)
 		{
-		double x = CTools.GetNumber( PD );
-		DE.AddVal( x );
+		DE.AddVal( CTools.GetNumber( PD ) );
 		}
 	public static void AddDervName(PData PD)
 		{
@@ -30,8 +29,7 @@ public class C_DiffEq
 		}
 	public static void AddErrorLim(PData PD)
 		{
-		double x = CTools.GetNumber( PD );
-		DE.AddErrorLim( x );
+		DE.AddErrorLim( CTools.GetNumber( PD ) );
 		}
 
 	public static void Close(PData PD)

@@ -18,8 +18,7 @@ public class C_ImplicitEq
 		}
 	public static void AddInitialVal(PData PD)
 		{
-		double x = CTools.GetNumber( PD );
-		IE.AddVal( x );
+		IE.AddVal( CTools.GetNumber( PD ) );
 		}
 	public static void AddEndName(PData PD)
 		{
@@ -30,8 +29,7 @@ public class C_ImplicitEq
 		}
 	public static void AddErrorLim(PData PD)
 		{
-		double x = CTools.GetNumber( PD );
-		IE.AddErrorLim( x );
+		IE.AddErrorLim( CTools.GetNumber( PD ) );
 		}
 	public static void AddSearchMinName(PData PD)
 		{
@@ -42,8 +40,7 @@ public class C_ImplicitEq
 		}
 	public static void AddSearchMin(PData PD)
 		{
-		double x = CTools.GetNumber( PD );
-		IE.AddMin( x );
+		IE.AddMin( CTools.GetNumber( PD ) );
 		}
 	public static void AddSearchMaxName(PData PD)
 		{
@@ -54,8 +51,7 @@ public class C_ImplicitEq
 		}
 	public static void AddSearchMax(PData PD)
 		{
-		double x = CTools.GetNumber( PD );
-		IE.AddMax( x );
+		IE.AddMax( CTools.GetNumber( PD ) );
 		}
 
 	public static void Close(PData PD)

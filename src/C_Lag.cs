@@ -23,8 +23,7 @@ public class C_Lag
 		}
 	public static void AddInitialVal(PData PD)
 		{
-		double x = CTools.GetNumber( PD );
-		L.AddVal( x );
+		L.AddVal( CTools.GetNumber( PD ) );
 		}
 	public static void AddInputName(PData PD)
 		{

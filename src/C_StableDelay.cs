@@ -32,9 +32,7 @@ namespace ModelSolver
 
         public static void AddInitialVal  ( PData PD )
             {
-            double ret = CTools.GetNumber ( PD );
-
-            SD.AddVal ( ret );
+            SD.AddVal ( CTools.GetNumber ( PD ) );
             }
 
 
@@ -65,9 +63,7 @@ namespace ModelSolver
 
         public static void AddErrorLim  ( PData PD )
             {
-            double ret = CTools.GetNumber ( PD );
-
-            SD.AddErrorLim ( ret );
+            SD.AddErrorLim ( CTools.GetNumber ( PD ) );
             }
 
 

@@ -27,9 +27,7 @@ namespace ModelSolver
 
         public static void AddInitialVal  ( PData PD )
             {
-            double ret = CTools.GetNumber ( PD );
-
-            DE.AddVal ( ret );
+            DE.AddVal ( CTools.GetNumber ( PD ) );
             }
 
 
@@ -45,9 +43,7 @@ namespace ModelSolver
 
         public static void AddErrorLim  ( PData PD )
             {
-            double ret = CTools.GetNumber ( PD );
-
-            DE.AddErrorLim ( ret );
+            DE.AddErrorLim ( CTools.GetNumber ( PD ) );
             }
 
 

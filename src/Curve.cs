@@ -149,7 +149,6 @@ namespace ModelSolver
                     BadXOrder(PD);
                 }
 
-                Pt = (Curve_Point) Points[i];
                 PrevX = Pt.X;
             }
         }

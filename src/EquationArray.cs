@@ -574,8 +574,7 @@ foreach (Eq_IntBase Int in Ints) {
 IPC_Out_IntegralRoster.Send();
 }
 public static void RequestData(int Index) {
-Eq_IntBase Int = (Eq_IntBase)Ints[Index];
-RequestData(Int);
+RequestData((Eq_IntBase)Ints[Index]);
 }
 public static void RequestData(string Name) {
   foreach (Eq_IntBase Int in Ints) {
@@ -979,9 +978,7 @@ public static void RequestRoster() {
   IPC_Out_ImplicitRoster.Send();
 }
 public static void RequestData(int Index) {
-  ArrayList Implicits = Eq_ImplicitEq.GetList();
-  Eq_ImplicitEq Implicit = (Eq_ImplicitEq)Implicits[Index];
-  RequestData(Implicit);
+  RequestData((Eq_ImplicitEq)Eq_ImplicitEq.GetList()[Index]);
 }
 public static void RequestData(string Name) {
   ArrayList Implicits = Eq_ImplicitEq.GetList();

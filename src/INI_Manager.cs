@@ -54,8 +54,6 @@ public class INI_Manager
   // OLD
   static string MakeName()
   {
-    string T = Application.ExecutablePath;
-    string O = Path.ChangeExtension(T,".INI");
-    return O;
+    return Path.ChangeExtension(Application.ExecutablePath,".INI");
   }
 }}

@@ -17,9 +17,7 @@ if (CurveObject == null) {
    RD.Variable = CurveName;
    CurveObject = Curve.Get(RD);
    }
-double V = MathStack.Pop(RD);
-double R = CurveObject.Calc(V);
-MathStack.Push(RD,R);
+MathStack.Push(RD,CurveObject.Calc(MathStack.Pop(RD)));
 }
 
 } // end class

@@ -73,8 +73,7 @@ namespace ModelSolver
         //***************************************************
         public static void GetElement( PData PD )
             {
-            string CloseElement = "</" + PD.Name + ">";
-            PD.Target = CloseElement;
+            PD.Target = "</" + PD.Name + ">";
             MustAdvanceTo( PD );
             int Length = PD.Next - PD.PosInFile - 1;
             PD.Content = PD.FileContent.Substring( PD.PosInFile + 1, Length ).Trim();
@@ -83,8 +82,7 @@ namespace ModelSolver
         //***************************************************
         public static void SkipElement( PData PD )
             {
-            string CloseElement = "</" + PD.Name + ">";
-            PD.Target = CloseElement;
+            PD.Target = "</" + PD.Name + ">";
             MustAdvanceTo( PD );
             PD.PosInFile = PD.Next;
             }

@@ -9,9 +9,7 @@ namespace ModelSolver
         //////////////////////////////////////
         public static Icon GetAppIcon()
             {
-            string Path = "Model_Solver.Model Solver.ICO";
-            Icon I = new Icon( Assembly.GetExecutingAssembly().GetManifestResourceStream( Path ) );
-            return I;
+            return new Icon( Assembly.GetExecutingAssembly().GetManifestResourceStream( "Model_Solver.Model Solver.ICO" ) );
             }
         }
     }

@@ -14,9 +14,7 @@ namespace ModelSolver
             string s6 = "Default Dx : " + Real.GetImage( SD.DefaultDx.Val ) + nl + nl;
             string s7 = "Biggest Dx : " + Real.GetImage( SD.BiggestDx.Val ) + nl;
             string s8 = "Smallest Dx : " + Real.GetImage( SD.SmallestDx.Val ) + nl;
-            string sx = s1 + s2 + s3 + s4 + s5 + s6 + s7 + s8;
-
-            IPC_Out_SettlingMetrics.Make( sx );
+            IPC_Out_SettlingMetrics.Make( s1 + s2 + s3 + s4 + s5 + s6 + s7 + s8 );
             }
         }
     }

@@ -7,7 +7,7 @@ namespace ModelSolver
 			INI_Manager.Load();
 			StartupManager.Start();
 			IPC_Pipe.Open();
-			IPC_Timer Dummy1 = new IPC_Timer();
+			new IPC_Timer();
 			System.Windows.Forms.Application.Run();
 		}
 	}

@@ -57,7 +57,6 @@ namespace ModelSolver
 			Context = Parms = Dervs = Wrapup = null;
 			ContextBlock = ParmsBlock = DervsBlock = WrapupBlock = null;}
 		public static void CalcActionButton(RunData RD) {
-			WorkBlock WB = WorkBlock.Get(RD);
-			WB.Calc();}
+			WorkBlock.Get(RD).Calc();}
 	}
 }

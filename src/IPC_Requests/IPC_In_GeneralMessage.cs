@@ -5,8 +5,7 @@ namespace ModelSolver
   {
     public static void Add(PData PD)
     {
-      string msg = "General Message : " + PD.Content;
-      MsgBox.Show(msg);
+      MsgBox.Show("General Message : " + PD.Content);
     }
   }
 }

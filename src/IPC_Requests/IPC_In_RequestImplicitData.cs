@@ -6,8 +6,7 @@ namespace ModelSolver
   {
     public static void Open(PData PD)
     {
-      int Index = (int)CTools.GetNumber(PD);
-      Implicit_Requests.RequestData(Index);
+      Implicit_Requests.RequestData((int)CTools.GetNumber(PD));
     }
   }
 }

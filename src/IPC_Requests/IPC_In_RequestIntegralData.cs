@@ -6,8 +6,7 @@ namespace ModelSolver
   {
     public static void Open(PData PD)
     {
-      int Index = (int)CTools.GetNumber(PD);
-      Eq_IntBase.RequestData(Index);
+      Eq_IntBase.RequestData((int)CTools.GetNumber(PD));
     }
   }
 }

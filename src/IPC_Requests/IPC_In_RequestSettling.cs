@@ -4,8 +4,7 @@ namespace ModelSolver
   {
     public static void Open(PData PD)
     {
-      double Secs = CTools.GetNumber(PD);
-      SettlingManager.Setup(Secs);
+      SettlingManager.Setup(CTools.GetNumber(PD));
     }
   }
 }

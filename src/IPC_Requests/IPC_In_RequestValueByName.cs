@@ -4,8 +4,7 @@ namespace ModelSolver
   {
     public static void Open(PData PD)
     {
-      string Name = PD.Content;
-      Var_Base_Messages.GetValueByName(Name);
+      Var_Base_Messages.GetValueByName(PD.Content);
     }
   }
 }

@@ -6,8 +6,7 @@ namespace ModelSolver
   {
     public static void Open(PData PD)
     {
-      int Index = (int)CTools.GetNumber(PD);
-      Var_Base_Messages.RequestData(Index);
+      Var_Base_Messages.RequestData((int)CTools.GetNumber(PD));
     }
   }
 }

@@ -9,8 +9,7 @@ namespace ModelSolver
 
     public static void Make()
     {
-      string Message = "<actionbuttondone/>" + nl;
-      IPC_OutBox.AddContent(Message);
+      IPC_OutBox.AddContent("<actionbuttondone/>" + nl);
     }
   }
 }

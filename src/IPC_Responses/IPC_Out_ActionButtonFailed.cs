@@ -8,8 +8,7 @@ namespace ModelSolver
 
     public static void Make()
     {
-      string Message = "<actionbuttonfailed/>" + nl;
-      IPC_OutBox.AddContent(Message);
+      IPC_OutBox.AddContent("<actionbuttonfailed/>" + nl);
     }
   }
 }

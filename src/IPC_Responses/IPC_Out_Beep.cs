@@ -7,7 +7,6 @@ namespace ModelSolver
 
     public static void Make()
     {
-      string Message = "<beep/>" + nl;
-      IPC_OutBox.AddContent(Message);
+      IPC_OutBox.AddContent("<beep/>" + nl);
     }
   }}
