@@ -636,7 +636,7 @@ public static double GetDx() {
 
     try {
       RunData RD = new RunData();
-      RD.Variable = "System.Dx";
+      RD.Variable = SystemNames.Dx;
       SystemDx = Var_Base_RunTime.Get(RD);
     }  catch (RunData RDE) {
       IPC_Out_RunReport.Make(RDE);

@@ -14,7 +14,6 @@ public class INI_Manager
   public static int PipeInterval = 200;
   public static bool HideWindow = true;
 
-  // OLD
   public static void Load()
   {
     string InPath = MakeName();
@@ -28,7 +27,6 @@ public class INI_Manager
     }
   }
 
-  // OLD
   public static void Save()
   {
     string OutPath = MakeName();
@@ -51,7 +49,6 @@ public class INI_Manager
     IO_Writer.Write(OutPath,MSG);
   }
 
-  // OLD
   static string MakeName()
   {
     return Path.ChangeExtension(Application.ExecutablePath,".INI");

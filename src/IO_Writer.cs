@@ -5,7 +5,6 @@ namespace ModelSolver
 {
   public class IO_Writer
   {
-    // OK
     public static void Write(string Filename, string Content)
     {
       try 
@@ -38,7 +37,6 @@ namespace ModelSolver
       }
     }
 
-    // OK
     public static void Append(string Filename, string Content)
     {
       try 

@@ -12,32 +12,27 @@ namespace ModelSolver
     private static bool Locked = false;
     private static bool ShowPipeErrors = false;
 
-    // OLD
     public static string GetArchive()
     {
       return Archive.ToString();
     }
 
-    // OLD
     public static int GetArchiveCount()
     {
       return ArchiveCount;
     }
 
-    // OLD
     public static int GetArchiveBytes()
     {
       return Archive.Length;
     }
 
-    // OLD
     public static void ClearArchive()
     {
       Archive.Length = 0;
       ArchiveCount = 0;
     }
 
-    // OK
     public static void Receive()
     {
       // A transmission was needed/started. Await backup.

@@ -19,32 +19,27 @@ namespace ModelSolver
       Content.Append(ContentArg);
     }
 
-    // OLD
     public static string GetArchive()
     {
       return Archive.ToString();
     }
 
-    // OLD
     public static int GetArchiveCount()
     {
       return ArchiveCount;
     }
 
-    // OLD
     public static int GetArchiveBytes()
     {
       return Archive.Length;
     }
 
-    // OLD
     public static void ClearArchive()
     {
       Archive.Length = 0;
       ArchiveCount = 0;
     }
 
-    // OK
     public static void Send()
     {
       // A transmission is already in progress. Wait your turn.

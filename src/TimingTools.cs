@@ -8,7 +8,7 @@ namespace ModelSolver
     public class TimingTools {
         public static double GetSeconds()
         {
-            return (double)(DateTime.UtcNow.Ticks) / 10000000.0;
+            return (double)(DateTime.UtcNow.Ticks) / TimeSpan.TicksPerSecond;
         }
     }
 }

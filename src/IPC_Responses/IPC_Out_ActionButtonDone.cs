@@ -1,6 +1,5 @@
 using System;
 
-// OK
 namespace ModelSolver
 {
   public class IPC_Out_ActionButtonDone

@@ -1,11 +1,9 @@
 using System;
 
-// OK
 namespace ModelSolver
 {
   public class IPC_Out_CurveData
   {
-    // OK
     public static void Make(string Data)
     {
       string nl = Environment.NewLine;

@@ -1,6 +1,5 @@
 using System.Text;
 
-// OK
 namespace ModelSolver
 {
   public class IPC_Out_CurveRoster

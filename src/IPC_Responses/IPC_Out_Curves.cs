@@ -1,4 +1,3 @@
-// Ok
 namespace ModelSolver
 {
   public class IPC_Out_Curves

@@ -1,6 +1,5 @@
 using System.Text;
 
-// OK
 namespace ModelSolver
 {
   public class IPC_Out_ImplicitRoster
@@ -10,7 +9,6 @@ namespace ModelSolver
     private static string OpenImplicit = "<implicit>";
     private static string CloseImplicit = "</implicit>" + nl;
 
-    // OK
     public static void Make(string ImplicitArg)
     {
       Implicits.Append(OpenImplicit + ImplicitArg + CloseImplicit);

@@ -1,6 +1,5 @@
 using System.Text;
 
-// OK
 namespace ModelSolver
 {
   public class IPC_Out_IntegralRoster
@@ -10,7 +9,6 @@ namespace ModelSolver
     private static string OpenIntegral = "<integral>";
     private static string CloseIntegral = "</integral>" + nl;
 
-    // OK
     public static void Make(string IntegralArg)
     {
       Integrals.Append(OpenIntegral + IntegralArg + CloseIntegral);

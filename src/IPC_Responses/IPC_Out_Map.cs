@@ -1,4 +1,3 @@
-// OK
 namespace ModelSolver
 {
   public class IPC_Out_Map

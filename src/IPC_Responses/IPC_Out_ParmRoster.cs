@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 
-// OK
 namespace ModelSolver
 {
   public class IPC_Out_ParmRoster

@@ -9,7 +9,6 @@ namespace ModelSolver
     private static string NA = "N/A";
 
 
-    // OK
     public static void Make(PData PD)
     {
 
