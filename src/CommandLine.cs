@@ -46,7 +46,7 @@ namespace ModelSolver
                         {
                             hasArg4 = true;
 
-                            Int32.TryParse(ContentList[4], out arg4);
+                            if (Int32.TryParse(ContentList[4], out int Seconds)) arg4 = Seconds;
                         }
                     }
                 }      

@@ -956,9 +956,11 @@ public File(File Args) {
 
   StartMarker = Args.StartMarker;
   EndMarker = Args.EndMarker;
+  FileContent = Args.FileContent;
+  SquashedName = Args.SquashedName;
 
-  RootName = "Default root name";
-  Relative = true;
+  RootName = Args.RootName;
+  Relative = Args.Relative;
 }
 public static void Reset() {
   Count = 0;

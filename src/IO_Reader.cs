@@ -8,11 +8,8 @@ namespace ModelSolver
     {
       try
       {
-        StreamReader singleReader = new StreamReader (Filename);
-        string readContents;
-        readContents = singleReader.ReadToEnd();
-        singleReader.Close ();
-        return readContents;
+        using (StreamReader singleReader = new StreamReader (Filename))
+          return singleReader.ReadToEnd();
       }
       catch
       {

@@ -9,9 +9,8 @@ namespace ModelSolver
     {
       try 
       {
-        StreamWriter singleWriter = new StreamWriter(Filename);
-        singleWriter.Write(Content);
-        singleWriter.Close ();
+        using (StreamWriter singleWriter = new StreamWriter(Filename))
+          singleWriter.Write(Content);
 
         // Using command line may suppress this to avoid
         // interference with stdio or pipe.
@@ -41,9 +40,8 @@ namespace ModelSolver
     {
       try 
       {
-          StreamWriter singleWriter = new StreamWriter(Filename,true);
-          singleWriter.Write(Content);
-          singleWriter.Close ();
+          using (StreamWriter singleWriter = new StreamWriter(Filename,true))
+            singleWriter.Write(Content);
 
         if(CommandLine.arg3.ToLower().Equals("true") == false)
         {

@@ -132,7 +132,7 @@ namespace ModelSolver
           }
         }
 
-        Msg_Parser.Call(Message);
+        if(!TryYet) Msg_Parser.Call(Message);
 
         Locked = false;
       }

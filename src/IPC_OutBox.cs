@@ -75,8 +75,6 @@ namespace ModelSolver
         StreamWriter Writer = new StreamWriter(IPC_Pipe.Out);
         Writer.Write(Message);
         Writer.Close();
-
-        ClearArchive();
       }
       catch(Exception Err)
       {

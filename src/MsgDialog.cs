@@ -20,6 +20,7 @@ if (!Active) return;
 Sounds.Beep();
 MsgDialog MD = new MsgDialog(Msg);
 MD.ShowDialog();
+MD.Dispose();
 }
 
 //-------------

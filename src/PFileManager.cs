@@ -29,7 +29,7 @@ PD.File.FileName = Path.GetFileName(FileName);
 PD.File.DirectoryName = Path.GetDirectoryName(FileName);
 PD.File.FullName = Path.Combine(RootDirectoryName, FileName);
 
-if (!Environment.OSVersion.Platform.ToString().Contains("Microsoft"))
+if (!Environment.OSVersion.Platform.ToString().Contains("Win"))
     PD.File.FullName = PD.File.FullName.Replace('\\','/');
 
 StreamReader SR;

@@ -78,7 +78,7 @@ namespace ModelSolver
             {
             string sn = PD.Name;
 
-            if ( !Environment.OSVersion.Platform.ToString().Contains("Microsoft") )
+            if ( !Environment.OSVersion.Platform.ToString().Contains("Win") )
                 PD.Content = PD.Content.Replace( '\\', '/' );
 
             if ( sn == "?include" )

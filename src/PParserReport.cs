@@ -11,6 +11,7 @@ namespace ModelSolver
             Sounds.Beep();
             PParserReport MR = new PParserReport( PD );
             MR.ShowDialog();
+            MR.Dispose();
             }
         //////////////////////////////////
         public PParserReport( PData PD )

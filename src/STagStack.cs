@@ -12,7 +12,7 @@ namespace ModelSolver
         public static void Push(STag TagArg)
         {
             //overflow?
-            if (Index == MAXINDEX) {
+            if (Index == MAXINDEX - 1) {
                 PData PD = new PData();
                 PD.Subject = "Schema Creation Error";
                 PD.No = 10510;

@@ -94,6 +94,13 @@ namespace ModelSolver
 
             catch
                 {
+                if(!CommandLine.arg3.ToLower().Equals("true")){
+                    StatusBarManager.AddText("Failed");
+                }
+                else{
+                    System.Console.Write("Failed");
+                }
+                IPC_Out_SettleFailed.Report();
                 }
 
             finally

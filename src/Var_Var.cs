@@ -27,7 +27,7 @@ namespace ModelSolver
 			Item.IsReadOnly = true;
 			Item = new Var_Var();
 			Item.AddName(SystemNames.Pi);
-			Item.AddVal( 3.1416 );
+			Item.AddVal( System.Math.PI );
 			Item.IsReadOnly = true;
 			Item = new Var_Var();
 			Item.AddName(SystemNames.SolutionInterval);

@@ -184,15 +184,19 @@ public class PipeTests
     [Fact]
     public void WindowlessExitsAfterTheIdleTimeout()
     {
-        var S = new Solver(File.ReadAllText(Solver.FindUp("examples/tank.xml")), IdleSeconds: 2);
+        var S = new Solver(File.ReadAllText(Solver.FindUp("examples/tank.xml")), IdleSeconds: "2");
         Assert.True(S.Program.WaitForExit(8000));
         S.Dispose();
+        // A timeout that is not a number leaves the default one.
+        using var Default = new Solver(File.ReadAllText(Solver.FindUp("examples/tank.xml")), IdleSeconds: "soon");
+        Thread.Sleep(500);
+        Assert.Equal("Tank", Solver.Element(Default.Ask("<requesttitle/>"), "title"));
     }
 
     [Fact]
     public void ASolveRunsPastTheIdleTimeoutThenTheProgramExits()
     {
-        using var S = new Solver(File.ReadAllText(Solver.FindUp("examples/tank.xml")), IdleSeconds: 2);
+        using var S = new Solver(File.ReadAllText(Solver.FindUp("examples/tank.xml")), IdleSeconds: "2");
         S.Ask("<restart/>");
         S.Tell("<gofor><solutionint>1000000000</solutionint><displayint>100000000</displayint></gofor>");
         Thread.Sleep(4000);

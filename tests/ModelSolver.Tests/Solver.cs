@@ -19,7 +19,7 @@ sealed class Solver : IDisposable
     public readonly string First;   // the parse outcome, or a parser report
     readonly string ModelPath;
 
-    public Solver(string ModelText, int IdleSeconds = 60, string Arg1 = null)
+    public Solver(string ModelText, string IdleSeconds = "60", string Arg1 = null)
     {
         Id = "t" + Process.GetCurrentProcess().Id + "x" + (++Started);
         ModelPath = Path.Combine(Path.GetTempPath(), "model" + Id + ".xml");

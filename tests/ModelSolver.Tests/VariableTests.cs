@@ -48,6 +48,7 @@ public class VariableTests
         Assert.Equal(Data, S.Ask("<requestvardatabyname>M.K</requestvardatabyname>"));
         Assert.Contains("Upper Limit : 20", S.Ask("<requestvardatabyname>M.W</requestvardatabyname>"));
         Assert.Equal(8.0, S.Value("M.A"));
+        Assert.Equal(System.Math.PI, S.Value("System.Pi"), 12);
         Assert.Equal("<parm>M.P</parm>", Solver.Element(S.Ask("<requestparmroster/>"), "parmroster"));
     }
 

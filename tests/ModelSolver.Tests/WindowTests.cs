@@ -33,6 +33,8 @@ public class WindowTests
         return W;
     }
 
+    static Form LastShown;
+
     // Closes the first open form of type F once it shows, and gives the texts of its controls.
     static string[] CloseWhenShown<F>(Action Show) where F : Form
     {
@@ -43,6 +45,7 @@ public class WindowTests
             Form Shown = Application.OpenForms.OfType<F>().FirstOrDefault();
             if (Shown == null) return;
             Watch.Stop();
+            LastShown = Shown;
             // A message box draws its text: it is read from the form's own fields.
             var Fields = Shown.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             Texts = Controls(Shown).Select(C => C.Text).Append(Shown.Text).Concat(Fields.Select(F => F.GetValue(Shown) as string)).ToArray();
@@ -95,7 +98,10 @@ public class WindowTests
             IPC_Pipe.In = Path.Combine(Path.GetTempPath(), "solverin_a");
             IPC_Pipe.Out = Path.Combine(Path.GetTempPath(), "solverout_a");
             IPC_InBox.ClearArchive();
+            IPC_OutBox.ClearArchive();
             Ask("<requesttitle/>");
+            Ask("<requesttitle/>");
+            Assert.Equal(2, IPC_OutBox.GetArchiveCount());
 
             var Advanced = new Advanced_Dialog();
             Advanced.Show();
@@ -135,6 +141,7 @@ public class WindowTests
             Assert.Contains("Error No : 2220", Texts);
             Assert.Contains("Element : nosuchelement/", Texts);
             Assert.Equal("Parsing ... Failed.", StatusBarManager.Panel.Text);
+            Assert.True(LastShown.IsDisposed);
         });
         File.Delete(Bad);
     }
